@@ -6,8 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common;
 using VIMIS.ViService;
-using VIMIS.ViService.SysAdmin;
-using VIMIS.ViService.VIData;
+using static VIMIS.ViService.SysAdmin;
+using static VIMIS.ViService.VIData;
 
 namespace VIMIS
 {
@@ -146,7 +146,7 @@ namespace VIMIS
                 return;
             }
             // The second button (No) is the default, so pressing Enter does not delete.
-            if (MessageBox.Show("涉案证件删除后，与该车相关联的一切信息都将不复存在！\r\n"
+            if (MessageBox.Show("涉案证件删除后，与该证件相关联的一切信息都将不复存在！\r\n"
                 + "你确定要删除选中的涉案证件吗？",
                 "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 return;

@@ -332,7 +332,7 @@ namespace VIMIS
             this.btn返还证件审批.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btn返还证件审批.Name = "btn返还证件审批";
             this.btn返还证件审批.Size = new System.Drawing.Size(142, 36);
-            this.btn返还证件审批.Text = "返还车辆审批";
+            this.btn返还证件审批.Text = "返还证件审批";
             this.btn返还证件审批.Visible = false;
             this.btn返还证件审批.Click += new System.EventHandler(this.btn返还证件审批_Click);
             // 
