@@ -89,7 +89,6 @@ namespace VIMIS
             // D.* returns more columns than the grid shows; only the designer columns are
             // displayed.
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -125,6 +124,9 @@ namespace VIMIS
             // Clear first so rows from an earlier search don't survive the Merge.
             dt.Clear();
             dt.Merge(CommonClass._BnsVIData.GetData(dtSearchCondition, strSelect, strFrom));
+            // Mono's grid binds its columns only to the table's columns at binding time, so it is
+            // bound once the first search has merged them in.
+            dgvList.DataSource = dt;
             // An empty result leaves the grid empty and only shows the message.
             if (dt.Rows.Count == 0)
                 MessageBox.Show("没有找到符合查询条件的记录！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

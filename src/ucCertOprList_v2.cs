@@ -37,11 +37,13 @@ namespace VIMIS
             // Only the designer columns are shown, bound by DataPropertyName. Columns from D.*
             // that have no designer column stay in the table but are not displayed.
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
 
             // Fills the list as soon as the control is set up. The handler ignores its arguments,
             // so passing nulls is fine.
             btnSearch_Click(null, null);
+            // Mono's grid binds its columns only to the table's columns at binding time, so it is
+            // bound after the first search has merged them in.
+            dgvList.DataSource = dt;
         }
 
         /// <summary>

@@ -127,12 +127,12 @@ namespace VIMIS.Tests
 
         static string[] Column(Control list, string column)
         {
-            return Grid(list).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)[column].ToString()).ToArray();
+            return Grid(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         static void SelectRow(Control list, string 驾驶证号)
         {
-            DataGridViewRow row = Grid(list).Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["驾驶证号"].ToString() == 驾驶证号);
+            DataGridViewRow row = Grid(list).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["驾驶证号"].Value) == 驾驶证号);
             Grid(list).CurrentCell = row.Cells[0];
             row.Selected = true;
         }
