@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using VIMIS.ViService;
 using VIMIS.SysAdminService;
+using SysAdmin = VIMIS.SysAdminService.SysAdmin;
 
 namespace VIMIS
 {
