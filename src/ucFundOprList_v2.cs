@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using VIMIS.ViService;
-using VIMIS.ViService.SysAdmin;
+using static VIMIS.ViService.SysAdmin;
 
 namespace VIMIS
 {
@@ -72,7 +72,8 @@ namespace VIMIS
         private void dgvList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             // A negative index means no data row was entered, so there is no bound item to read.
-            if (e.RowIndex < 0)
+            // Under Mono a row being deleted is entered once more, with no bound item.
+            if (e.RowIndex < 0 || this.dgvList.Rows[e.RowIndex].DataBoundItem == null)
                 return;
             DataRowView drv = (DataRowView)this.dgvList.Rows[e.RowIndex].DataBoundItem;
             涉案财物操作状态 _状态;
