@@ -27,12 +27,13 @@ namespace VIMIS
             // instead of adding a duplicate. The other columns come from the first merged result.
             dt.PrimaryKey = new DataColumn[] { dt.Columns[0] };
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
             // The default upper bound is 999999 while the control allows up to 10000000. Records
             // above 999999 stay hidden until the user raises this value.
             nud资金数额2.Value = new decimal(999999);
             // Loads the list once so the screen opens already filtered with the default bounds.
             btnSearch_Click(null, null);
+            // Bound once the first search has brought the columns: Mono's grid binds its columns only when bound.
+            dgvList.DataSource = dt;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

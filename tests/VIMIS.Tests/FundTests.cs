@@ -293,6 +293,7 @@ namespace VIMIS.Tests
             ((NumericUpDown)UI.Find(list, "nud资金数额2")).Value = 10000;
             UI.Click(list, "btnSearch");
             Assert.Equal(new[] { id }, Rows(list).Rows.Cast<DataRow>().Select(r => (int)r["涉案财物操作ID"]));
+            Assert.Equal(5000m, UI.Get<DataGridView>(list, "dgvList").Rows[0].Cells["资金数额"].Value);
             ((NumericUpDown)UI.Find(list, "nud资金数额2")).Value = 100000;
             UI.Set(list, "tbx资金用途", "事故");
             UI.Click(list, "btnSearch");
