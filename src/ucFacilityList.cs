@@ -80,7 +80,7 @@ namespace VIMIS
                 VIMIS.ViService.VIData.保管场所Row row = CommonClass._currentOrganFacilities.New保管场所Row();
                 // The ID is taken from a server counter keyed by the table name, not generated
                 // locally.
-                row.保管场所ID = CommonClass._MitenixSysAdmin.GetCounter("保管场所");
+                row.保管场所ID = CommonClass._BnsSysAdmin.GetCounter("保管场所");
                 row.执法机构ID = Convert.ToInt32(this.tvOrgans.SelectedNode.Parent.Name);
                 row.部门ID = Convert.ToInt32(this.tvOrgans.SelectedNode.Name);
                 row.场所名称 = "";
@@ -94,12 +94,12 @@ namespace VIMIS
                 row.状态 = VIMIS.SysAdminService.有效状态.有效.ToString();
                 row.备注 = "";
                 // The row is added to the shared table before the dialog opens. The edit form
-                // therefore works on a live row, and after ShowDialog returns that row stays in
-                // the table whatever the dialog did.
+                // therefore works on a live row; a dialog closed without saving takes it out again.
                 CommonClass._currentOrganFacilities.Add保管场所Row(row);
                 FrmEditFacility facility = new FrmEditFacility();
                 facility.dr保管场所 = row;
-                facility.ShowDialog();
+                if (facility.ShowDialog() != DialogResult.OK)
+                    row.RejectChanges();
                 // This assumes the new row is last in the filtered view, since it matches the
                 // selected department's filter, and moves the grid selection to it.
                 if (this.dgvList.Rows.Count > 0)
