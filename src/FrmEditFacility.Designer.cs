@@ -236,6 +236,8 @@ namespace VIMIS
             // 
             // dtp启用日期
             // 
+            this.dtp启用日期.CustomFormat = "yyyy-MM-dd";
+            this.dtp启用日期.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtp启用日期.ShowCheckBox = true;
             this.dtp启用日期.Location = new System.Drawing.Point(155, 260);
             this.dtp启用日期.Name = "dtp启用日期";
