@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using VIMIS.ViService;
-using VIMIS.ViService.SysAdmin;
+using static VIMIS.ViService.SysAdmin;
 
 
 namespace VIMIS
@@ -51,6 +51,7 @@ namespace VIMIS
             columns.Add查询条件Row("V.车牌号码 like @车牌号码", "@车牌号码", "%" + tbx车牌号码.Text + "%");
             columns.Add查询条件Row("V.发动机号 = @发动机号", "@发动机号", tbx发动机号.Text);
             columns.Add查询条件Row("V.车架号 = @车架号", "@车架号", tbx车架号.Text);
+            columns.Add查询条件Row("M.操作员姓名 = @操作员姓名", "@操作员姓名", baseTextBox1.Text);
             // Index 0 is the blank item added first on load; it limits results to the three exit
             // types rather than matching an empty type.
             if (cbb操作类型.SelectedIndex == 0)

@@ -40,7 +40,7 @@ namespace VIMIS.ViService
 
     public enum 涉案车辆操作类型 { 发还, 调取, 处理, 发还出场, 调取出场, 处理出场 }
 
-    public enum 涉案车辆状态 { 待归还 }
+    public enum 涉案车辆状态 { 待归还, 已出场 }
 }
 
 namespace VIMIS.SysAdminService
