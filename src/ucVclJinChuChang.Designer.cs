@@ -66,13 +66,13 @@ namespace VIMIS
             // lbl里程表读数
             // 
             this.lbl里程表读数.AutoSize = true;
-            this.lbl里程表读数.Location = new System.Drawing.Point(15, 34);
+            this.lbl里程表读数.Location = new System.Drawing.Point(15, 30);
             this.lbl里程表读数.Name = "lbl里程表读数";
             this.lbl里程表读数.Text = "里程表读数：";
             // 
             // tbx里程表读数
             // 
-            this.tbx里程表读数.Location = new System.Drawing.Point(120, 30);
+            this.tbx里程表读数.Location = new System.Drawing.Point(120, 26);
             this.tbx里程表读数.Name = "tbx里程表读数";
             this.tbx里程表读数.Size = new System.Drawing.Size(220, 29);
             this.tbx里程表读数.TabIndex = 0;
@@ -80,13 +80,13 @@ namespace VIMIS
             // lbl停车位编号
             // 
             this.lbl停车位编号.AutoSize = true;
-            this.lbl停车位编号.Location = new System.Drawing.Point(355, 34);
+            this.lbl停车位编号.Location = new System.Drawing.Point(355, 30);
             this.lbl停车位编号.Name = "lbl停车位编号";
             this.lbl停车位编号.Text = "停车位编号：";
             // 
             // tbx停车位编号
             // 
-            this.tbx停车位编号.Location = new System.Drawing.Point(460, 30);
+            this.tbx停车位编号.Location = new System.Drawing.Point(460, 26);
             this.tbx停车位编号.Name = "tbx停车位编号";
             this.tbx停车位编号.Size = new System.Drawing.Size(220, 29);
             this.tbx停车位编号.TabIndex = 1;
@@ -94,13 +94,13 @@ namespace VIMIS
             // lbl车辆状态
             // 
             this.lbl车辆状态.AutoSize = true;
-            this.lbl车辆状态.Location = new System.Drawing.Point(15, 74);
+            this.lbl车辆状态.Location = new System.Drawing.Point(15, 64);
             this.lbl车辆状态.Name = "lbl车辆状态";
             this.lbl车辆状态.Text = "车辆状态：";
             // 
             // tbx车辆状态
             // 
-            this.tbx车辆状态.Location = new System.Drawing.Point(120, 70);
+            this.tbx车辆状态.Location = new System.Drawing.Point(120, 60);
             this.tbx车辆状态.Name = "tbx车辆状态";
             this.tbx车辆状态.Size = new System.Drawing.Size(220, 29);
             this.tbx车辆状态.TabIndex = 2;
@@ -108,13 +108,13 @@ namespace VIMIS
             // lbl车内物品
             // 
             this.lbl车内物品.AutoSize = true;
-            this.lbl车内物品.Location = new System.Drawing.Point(355, 74);
+            this.lbl车内物品.Location = new System.Drawing.Point(355, 64);
             this.lbl车内物品.Name = "lbl车内物品";
             this.lbl车内物品.Text = "车内物品：";
             // 
             // tbx车内物品
             // 
-            this.tbx车内物品.Location = new System.Drawing.Point(460, 70);
+            this.tbx车内物品.Location = new System.Drawing.Point(460, 60);
             this.tbx车内物品.Name = "tbx车内物品";
             this.tbx车内物品.Size = new System.Drawing.Size(220, 29);
             this.tbx车内物品.TabIndex = 3;
@@ -122,13 +122,13 @@ namespace VIMIS
             // lbl车上货物
             // 
             this.lbl车上货物.AutoSize = true;
-            this.lbl车上货物.Location = new System.Drawing.Point(15, 114);
+            this.lbl车上货物.Location = new System.Drawing.Point(15, 98);
             this.lbl车上货物.Name = "lbl车上货物";
             this.lbl车上货物.Text = "车上货物：";
             // 
             // tbx车上货物
             // 
-            this.tbx车上货物.Location = new System.Drawing.Point(120, 110);
+            this.tbx车上货物.Location = new System.Drawing.Point(120, 94);
             this.tbx车上货物.Name = "tbx车上货物";
             this.tbx车上货物.Size = new System.Drawing.Size(220, 29);
             this.tbx车上货物.TabIndex = 4;
@@ -136,13 +136,13 @@ namespace VIMIS
             // lbl备注
             // 
             this.lbl备注.AutoSize = true;
-            this.lbl备注.Location = new System.Drawing.Point(355, 114);
+            this.lbl备注.Location = new System.Drawing.Point(355, 98);
             this.lbl备注.Name = "lbl备注";
             this.lbl备注.Text = "备注：";
             // 
             // tbx备注
             // 
-            this.tbx备注.Location = new System.Drawing.Point(460, 110);
+            this.tbx备注.Location = new System.Drawing.Point(460, 94);
             this.tbx备注.Name = "tbx备注";
             this.tbx备注.Size = new System.Drawing.Size(220, 29);
             this.tbx备注.TabIndex = 5;
