@@ -40,7 +40,7 @@ namespace VIMIS
         {
             decimal d里程表读数;
             if (!decimal.TryParse(tbx里程表读数.Text, out d里程表读数))
-                return "请输入正确的里程表读数！";
+                return "请填写正确的里程表读数！";
             dt[0].里程表读数 = d里程表读数;
             dt[0].停车位编号 = tbx停车位编号.Text;
             dt[0].车辆状态 = tbx车辆状态.Text;
