@@ -32,8 +32,10 @@ namespace VIMIS
             // SELECT column name.
             dgvList.AutoGenerateColumns = false;
             dt涉案车辆 = new DataTable();
-            dgvList.DataSource = dt涉案车辆;
             btnSearch_Click(null, null);
+            // Bound once the first search has given the table its columns: under Mono the grid's
+            // columns find only the table's columns that exist when it is bound.
+            dgvList.DataSource = dt涉案车辆;
         }
 
 

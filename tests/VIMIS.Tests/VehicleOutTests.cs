@@ -98,14 +98,14 @@ namespace VIMIS.Tests
             using (FrmSearchVehicleOuts frm = new FrmSearchVehicleOuts())
             {
                 UI.Run(() => frm.Show());
-                DataTable dt = UI.Get<DataTable>(frm, "dt涉案车辆");
-                Func<string> plates = () => string.Join(",", dt.DefaultView.Cast<DataRowView>().Select(r => r["车牌号码"]).OrderBy(p => p));
+                DataGridView dgvList = (DataGridView)UI.Find(frm, "dgvList");
+                Func<string> plates = () => string.Join(",", dgvList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["车牌号码"].Value).OrderBy(p => p));
                 Assert.Equal("陕A30001,陕B30002", plates());
 
                 UI.Set(frm, "tbx车牌号码", "A3");
                 UI.Click(frm, "btnSearch");
                 Assert.Equal("陕A30001", plates());
-                Assert.Equal("发还出场", dt.Rows[0]["操作类型"]);
+                Assert.Equal("发还出场", dgvList.Rows[0].Cells["操作类型"].Value);
                 string shown = null;
                 UI.Run(() => UI.Click(frm, "btn涉案车辆详情"), (f, text) => { shown = UI.Find(f, "lbl车牌号码").Text; return DialogResult.Cancel; });
                 Assert.Equal("陕A30001", shown);
