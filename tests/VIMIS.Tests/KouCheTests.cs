@@ -185,5 +185,18 @@ namespace VIMIS.Tests
             Assert.Equal("已进场", UI.Find(show, "lbl状态").Text);
             show.Close();
         }
+
+        [Fact]
+        public void TheVehicleViewFindsAVehicleOfTheEarlierDataBy涉案车辆ID()
+        {
+            UI.FreshDatabase("admin");
+            VIData.涉案车辆DataTable dt = new VIData.涉案车辆DataTable();
+            dt.Add涉案车辆Row(3, "小型汽车", "陕C00001", "蓝色", "", "", "", "", "", "", "", 3, "待归还");
+            Assert.Equal("OK", ServerDb.Save(new System.Data.DataTable[] { dt }));
+            FrmShowVehicle show = new FrmShowVehicle { iVehicleID = 3 };
+            UI.Run(() => show.Show());
+            Assert.Equal("陕C00001", UI.Find(show, "lbl车牌号码").Text);
+            show.Close();
+        }
     }
 }
