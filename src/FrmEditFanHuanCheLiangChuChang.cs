@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using VIMIS.SysAdminService;
 using VIMIS.ViService;
-using VIMIS.ViService.VIData;
+using static VIMIS.ViService.VIData;
 
 namespace VIMIS
 {

@@ -1,5 +1,6 @@
 // Stand-in for the ViService web service's vehicle-return flow (返还车辆流程): register, submit,
-// approve, leave the lot and delete, working on the database of ServerDb.
+// approve and delete, working on the database of ServerDb; the exit goes through
+// SaveCheLiangJinChuChang (BnsVIData.KouChe.cs).
 using System;
 using System.Data;
 using static VIMIS.ViService.VIData;
@@ -28,12 +29,6 @@ namespace VIMIS.ViService
         {
             return SaveShenPi(涉案财物操作ID, 涉案财物操作状态.返还车辆待审批, 涉案财物操作步骤.返还车辆审批, e结论, 备注, 审批日期,
                 涉案财物操作状态.返还车辆审批通过, 涉案财物操作状态.返还车辆审批未通过);
-        }
-
-        /// <summary>车辆出场：涉案财物及操作（已返还）、车辆出场步骤及车辆进出场记录</summary>
-        public string SaveCheLiangJinChuChang(涉案财物DataTable dt涉案财物, 涉案财物操作DataTable dt涉案财物操作, 涉案财物操作步骤DataTable dt涉案财物操作步骤, 车辆进出场DataTable dt车辆进出场)
-        {
-            return ServerDb.Save(new DataTable[] { dt涉案财物, dt涉案财物操作, dt涉案财物操作步骤, dt车辆进出场 });
         }
 
         /// <summary>删除整个返还车辆流程，涉案车辆回到已进场</summary>

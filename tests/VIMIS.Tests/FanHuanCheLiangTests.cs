@@ -148,6 +148,39 @@ namespace VIMIS.Tests
         }
 
         [Fact]
+        public void AnApprovedReturnLeavesTheLotAndItsReceiptIsPrinted()
+        {
+            UI.FreshDatabase("bamj");
+            int propertyID = EnteredVehicle();
+            Register(-1, propertyID, "张三");
+            int oprID = ReturnOf(propertyID).涉案财物操作ID;
+            CommonClass._BnsVIData.SaveFanHuanCheLiangBaoLingDaoShenPi(oprID);
+            CommonClass.Login("zdz", "123456");
+            Approve(oprID, true, "", out DialogResult result);
+
+            CommonClass.Login("bgry", "123456");
+            string print = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "打印", "001_返还物品凭证.docx.txt");
+            File.Delete(print);
+            using (FrmEditFanHuanCheLiangChuChang frm = new FrmEditFanHuanCheLiangChuChang { iOprID = oprID })
+            {
+                UI.Run(() => frm.Show());
+                Assert.Equal("张三", UI.Find(frm, "lbl领车人姓名").Text);
+                UI.Set(frm, "tbx里程表读数", "12345");
+                Assert.Equal(new[] { "保存成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
+                UI.Click(frm, "btnPrint");
+            }
+            Assert.Equal("已返还", PropertyState(propertyID));
+            Assert.Equal("已返还", ReturnOf(propertyID).操作状态);
+            VIData.涉案财物操作步骤Row exit = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(oprID, 涉案财物操作步骤.车辆出场)[0];
+            Assert.Equal("冯保管", exit.操作员姓名);
+            Assert.Equal(12345m, ServerDb.Select(new VIData.车辆进出场DataTable(), "涉案财物操作步骤ID = @ID", "@ID", exit.涉案财物操作步骤ID)[0].里程表读数);
+            string[] lines = File.ReadAllLines(print);
+            Assert.Contains("1: " + ReturnOf(propertyID).操作流水号, lines);
+            Assert.Contains("2: 李四", lines);
+            Assert.Contains("9: 陕A12345 小型汽车", lines);
+        }
+
+        [Fact]
         public void DeletingAReturnRemovesItsFlowAndPutsTheVehicleBackInTheLot()
         {
             UI.FreshDatabase("admin");
