@@ -85,8 +85,9 @@ namespace VIMIS
 
         private void dgvList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // RowIndex is negative for header rows, which have no bound item.
-            if (e.RowIndex < 0) return;
+            // RowIndex is negative for header rows, which have no bound item. Under Mono a row
+            // being deleted is entered once more, with no bound item.
+            if (e.RowIndex < 0 || dgvList.Rows[e.RowIndex].DataBoundItem == null) return;
             DataRowView drv = (DataRowView)dgvList.Rows[e.RowIndex].DataBoundItem;
             ViService.涉案财物操作状态 oprState;
             // 操作状态 is stored as the enum member's name, so it is parsed by name. A value that does
