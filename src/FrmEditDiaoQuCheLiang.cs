@@ -148,7 +148,7 @@ namespace VIMIS
                     //新增调取，车辆须为已进场状态
                     if (dt涉案财物[0].状态 != ViService.涉案财物状态.已进场.ToString())
                     {
-                        MessageBox.Show("当前涉案车辆不是已进场状态，不能办理返还手续！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("当前涉案车辆不是已进场状态，不能办理调取手续！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
