@@ -582,8 +582,8 @@ namespace VIMIS
             }
             FrmEditGuiHuanCheLiang frm归还车辆 = new FrmEditGuiHuanCheLiang();
             frm归还车辆.iOprID = Convert.ToInt32(drvCurrent["涉案财物操作ID"]);
-            frm归还车辆.ShowDialog();
-            // The row is removed whatever the dialog returned, including when it was cancelled.
+            if (frm归还车辆.ShowDialog() != DialogResult.OK)
+                return;
             drvCurrent.Delete();
             dt.AcceptChanges();
         }
@@ -598,8 +598,8 @@ namespace VIMIS
             DataRowView drvCurrent = (DataRowView)dgvList.SelectedRows[0].DataBoundItem;
             FrmEditChuLiJieGuo frm = new FrmEditChuLiJieGuo();
             frm.iOprID = Convert.ToInt32(drvCurrent["涉案财物操作ID"]);
-            frm.ShowDialog();
-            // As with the return registration, the row is removed regardless of the dialog result.
+            if (frm.ShowDialog() != DialogResult.OK)
+                return;
             drvCurrent.Delete();
             dt.AcceptChanges();
         }
