@@ -53,7 +53,7 @@ namespace VIMIS
             ucShowMultiAttachments1.ShowData(主体种类.涉案财物操作, dt涉案财物操作[0].涉案财物操作ID);
             ucShowOpinions1.ShowData(dt涉案财物操作[0].涉案财物操作ID, 涉案财物操作步骤.调取车辆审批);
 
-            //一行空白的进出场记录（各列取缺省值），保存时才挂到新步骤下
+            //一行空白的进出场记录（各列取缺省值），步骤ID在保存时取得
             dt车辆进出场 = new 车辆进出场DataTable();
             dt车辆进出场.Add车辆进出场Row(dt车辆进出场.New车辆进出场Row());
             ucEditCheLiangJinChuChang1.ShowData(dt车辆进出场);
@@ -70,11 +70,26 @@ namespace VIMIS
                     return;
                 }
 
+                DateTime dtm = DateTime.Now;
                 dt涉案财物[0].状态 = 涉案财物状态.待归还.ToString();
-                dt涉案财物[0].状态时间 = DateTime.Now;
+                dt涉案财物[0].状态时间 = dtm;
+
                 dt涉案财物操作[0].操作状态 = 涉案财物操作状态.已调取.ToString();
-                //服务端按登录用户加车辆出场步骤，并填操作时间和操作员
-                info = CommonClass._BnsVIData.SaveDiaoQuCheLiangChuChang(dt涉案财物, dt涉案财物操作, dt车辆进出场);
+                dt涉案财物操作[0].操作时间 = dtm;
+                dt涉案财物操作[0].操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
+                dt涉案财物操作[0].操作员姓名 = CommonClass.CurrentLoginUser.姓名;
+                dt涉案财物操作[0].操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
+                dt涉案财物操作[0].操作员部门名称 = CommonClass.CurrentDepartment.部门名称;
+                dt涉案财物操作[0].操作员单位ID = CommonClass.CurrentLoginUser.执法机构ID;
+                dt涉案财物操作[0].操作员单位名称 = CommonClass.CurrentOrgan.执法机构名称;
+
+                涉案财物操作步骤DataTable dt步骤 = new 涉案财物操作步骤DataTable();
+                dt步骤.Add涉案财物操作步骤Row(CommonClass._BnsSysAdmin.GetCounter("涉案财物操作步骤"), iOprID, 涉案财物操作步骤.车辆出场.ToString(),
+                    dt涉案财物操作[0].操作状态, dtm, dt涉案财物操作[0].操作员账号ID, dt涉案财物操作[0].操作员姓名, dt涉案财物操作[0].操作员部门ID,
+                    dt涉案财物操作[0].操作员部门名称, dt涉案财物操作[0].操作员单位ID, dt涉案财物操作[0].操作员单位名称, "");
+                dt车辆进出场[0].涉案财物操作步骤ID = dt步骤[0].涉案财物操作步骤ID;
+
+                info = CommonClass._BnsVIData.SaveCheLiangJinChuChang(dt涉案财物, dt涉案财物操作, dt步骤, dt车辆进出场);
                 if (info != "OK")
                 {
                     MessageBox.Show("无法保存车辆进出场数据！错误信息为：【" + info + "】",

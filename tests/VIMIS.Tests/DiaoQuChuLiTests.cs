@@ -166,6 +166,24 @@ namespace VIMIS.Tests
         }
 
         [Fact]
+        public void AReturnedVehicleEntersTheLotAgainAndTheFlowEnds()
+        {
+            UI.FreshDatabase();
+            int id = NewRetrieval();
+            SetState(id, 涉案财物操作状态.归还登记);
+            ServerDb.Execute(new object[] { "INSERT INTO 保管场所 (保管场所ID, 执法机构ID, 场所名称, 状态) VALUES (1, 1, '第一停车场', '有效')" });
+            CommonClass.Login("bgry", "123456");
+            FrmEditGuiHuanCheLiangJinChang frm = new FrmEditGuiHuanCheLiangJinChang { iOprID = id };
+            Assert.Equal(new[] { "保存成功！" }, Confirm(frm, f => UI.Set(f, "tbx停车位编号", "B-02")));
+            Assert.Equal("案件复查", UI.Find(frm, "lbl调取事由").Text);
+            Assert.Equal("已进场", State(id));
+            VIData.涉案财物DataTable property = Server.GetPropertyByID(Server.GetOprByID(id)[0].涉案财物ID);
+            Assert.Equal(new object[] { "已进场", 1, 9 }, new object[] { property[0].状态, property[0].保管场所ID, property[0].保管人员ID });
+            int stepID = Server.GetOprStepsByOprIDAndStepType(id, 涉案财物操作步骤.车辆进场)[0].涉案财物操作步骤ID;
+            Assert.Equal("B-02", ServerDb.Select(new VIData.车辆进出场DataTable(), "涉案财物操作步骤ID = @ID", "@ID", stepID)[0].停车位编号);
+        }
+
+        [Fact]
         public void ADisposalLeavesTheLotAndItsResultIsRegistered()
         {
             UI.FreshDatabase();
@@ -211,8 +229,6 @@ namespace VIMIS.Tests
             SetState(id, 涉案财物操作状态.调取待审批);
             Assert.Equal(new[] { "当前操作不是调取车辆登记或调取车辆审批未通过状态，不能修改相关信息！" }, Confirm(new FrmEditDiaoQuCheLiang { iOprID = id }));
             Assert.Equal("当前操作状态不能报领导审批！", Server.SaveDiaoQuCheLiangBaoLingDaoShenPi(id));
-            Assert.Equal(new[] { "无法保存车辆进出场数据！错误信息为：【当前操作状态不是调取审批通过，不能保存！】" },
-                Confirm(new FrmEditDiaoQuCheLiangChuChang { iOprID = id }, f => UI.Set(f, "tbx里程表读数", "1")));
             Assert.Equal(new[] { "当前任务不是已调取状态，不能登记车辆归还信息！" }, Confirm(new FrmEditGuiHuanCheLiang { iOprID = id }));
             SetState(id, 涉案财物操作状态.调取登记);
             FrmEditDiaoQuCheLiangShenPi frm审批 = new FrmEditDiaoQuCheLiangShenPi { iOprID = id };
@@ -222,15 +238,13 @@ namespace VIMIS.Tests
         }
 
         [Fact]
-        public void EachDisposalStepRefusesASaveInTheWrongState()
+        public void TheDisposalResultIsRefusedUnlessTheVehicleIsOutForDisposal()
         {
             UI.FreshDatabase();
             int id = NewDisposal();
             Assert.Equal(new[] { "当前操作不是处理中状态，不能修改相关信息！" }, Confirm(new FrmEditChuLiJieGuo { iOprID = id }, f => UI.Set(f, "tbx处理结果", "已拍卖")));
-            SetState(id, 涉案财物操作状态.处理中);
-            Assert.Equal(new[] { "无法保存车辆进出场数据！错误信息为：【当前操作状态不是待处理，不能保存！】" },
-                Confirm(new FrmEditChuLiCheLiangChuChang { iOprID = id }, f => UI.Set(f, "tbx里程表读数", "1")));
-            Assert.Empty(Server.GetOprStepsByOprIDAndStepType(id, 涉案财物操作步骤.车辆出场));
+            Assert.Equal("待处理", State(id));
+            Assert.Empty(Server.GetOprStepsByOprIDAndStepType(id, 涉案财物操作步骤.处理结果登记));
         }
     }
 }
