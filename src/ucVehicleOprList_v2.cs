@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using VIMIS.ViService;
-using VIMIS.ViService.SysAdmin;
+using static VIMIS.ViService.SysAdmin;
 
 namespace VIMIS
 {
@@ -40,11 +40,12 @@ namespace VIMIS
             dt.PrimaryKey = new DataColumn[] { dt.Columns[0] };
 
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
 
             // The first load runs with the search fields as they stand when the control
             // initialises.
             btnSearch_Click(null, null);
+            // Bound once the first search has brought the columns: Mono's grid binds its columns only when bound.
+            dgvList.DataSource = dt;
         }
         #region 顶部查询条件区
 
@@ -88,7 +89,8 @@ namespace VIMIS
         private void dgvList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             // A negative index means no data row was entered, and there is no bound item to read.
-            if (e.RowIndex < 0)
+            // Under Mono a row being deleted is entered once more, with no bound item.
+            if (e.RowIndex < 0 || dgvList.Rows[e.RowIndex].DataBoundItem == null)
                 return;
             DataRowView drvCurrent = (DataRowView)dgvList.Rows[e.RowIndex].DataBoundItem;
             涉案财物操作状态 eOprStatus;

@@ -49,7 +49,7 @@ namespace VIMIS.Tests
         }
 
         /// <summary>A retrieval registered (调取登记) on a vehicle in the lot; returns the operation ID.</summary>
-        private static int NewRetrieval()
+        internal static int NewRetrieval()
         {
             VIData.涉案财物DataTable dt涉案财物 = NewVehicle(涉案财物状态.已进场);
             dt涉案财物[0].状态 = 涉案财物状态.待归还.ToString();
@@ -62,7 +62,7 @@ namespace VIMIS.Tests
         }
 
         /// <summary>A disposal waiting for the vehicle to leave (待处理), with its notice and disposal records.</summary>
-        private static int NewDisposal()
+        internal static int NewDisposal()
         {
             VIData.涉案财物DataTable dt涉案财物 = NewVehicle(涉案财物状态.已进场);
             VIData.涉案财物操作DataTable dt操作 = NewOpr(dt涉案财物[0].涉案财物ID, 涉案财物操作类型.公告处理流程, 涉案财物操作状态.待处理);
