@@ -26,7 +26,10 @@ namespace VIMIS.Tests
             dr.状态时间 = dr.登记时间 = DateTime.Now;
             dt.Add涉案财物Row(dr);
             VIData.涉案车辆DataTable dt车辆 = new VIData.涉案车辆DataTable();
-            dt车辆.Add涉案车辆Row(dr.涉案财物ID, "小型汽车", "陕A12345", "蓝色", "E100", "J200", "大众", "白色", "张三", "", "");
+            VIData.涉案车辆Row dr车辆 = dt车辆.New涉案车辆Row();
+            dr车辆.涉案财物ID = dr.涉案财物ID;
+            dr车辆.车牌号码 = "陕A12345";
+            dt车辆.Add涉案车辆Row(dr车辆);
             Assert.Equal("OK", ServerDb.Save(new DataTable[] { dt, dt车辆 }));
             dt.AcceptChanges();
             return dt;
