@@ -63,7 +63,7 @@ namespace VIMIS.ViService
         /// <summary>删除调取流程，车辆回到已进场状态</summary>
         public string DeleteDiaoQuCheLiang(int 涉案财物操作ID)
         {
-            return DeleteOpr(涉案财物操作ID, "UPDATE 涉案财物 SET 状态 = '已进场' WHERE 涉案财物ID IN (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)");
+            return DeleteOprBackToCustody(涉案财物操作ID);
         }
 
         public string SaveGuiHuanCheLiang(涉案财物DataTable dt涉案财物, 涉案财物操作DataTable dt操作, 涉案财物操作步骤DataTable dt步骤, 归还车辆DataTable dt归还车辆)

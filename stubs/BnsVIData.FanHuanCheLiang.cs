@@ -34,7 +34,7 @@ namespace VIMIS.ViService
         /// <summary>删除整个返还车辆流程，涉案车辆回到已进场</summary>
         public string DeleteFanHuanCheLiang(int 涉案财物操作ID)
         {
-            return DeleteOpr(涉案财物操作ID, "UPDATE 涉案财物 SET 状态 = '" + 涉案财物状态.已进场 + "' WHERE 涉案财物ID IN (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)");
+            return DeleteOprBackToCustody(涉案财物操作ID);
         }
     }
 }

@@ -16,9 +16,7 @@ namespace VIMIS.ViService
         /// <summary>删除资金登记流程，连同登记的涉案财物和涉案资金</summary>
         public string DeleteZiJinDengJi(int 涉案财物操作ID)
         {
-            return DeleteOpr(涉案财物操作ID,
-                "DELETE FROM 涉案资金 WHERE 涉案财物ID = (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)",
-                "DELETE FROM 涉案财物 WHERE 涉案财物ID = (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)");
+            return DeleteOprAndProperty(涉案财物操作ID, "涉案资金");
         }
 
         public string SaveZiJinDengJiBaoLingDaoShenPi(int 涉案财物操作ID)
@@ -52,14 +50,7 @@ namespace VIMIS.ViService
         /// <summary>删除资金领取流程，涉案资金回到已进场</summary>
         public string DeleteZiJinLingQu(int 涉案财物操作ID)
         {
-            涉案财物操作DataTable dt = GetOprByID(涉案财物操作ID);
-            if (dt.Count == 0)
-                return "没有找到该资金领取流程！";
-            涉案财物DataTable dt涉案财物 = GetPropertyByID(dt[0].涉案财物ID);
-            dt涉案财物[0].状态 = 涉案财物状态.已进场.ToString();
-            dt涉案财物[0].状态时间 = DateTime.Now;
-            string msg = DeleteOpr(涉案财物操作ID);
-            return msg == "OK" ? ServerDb.Save(new DataTable[] { dt涉案财物 }) : msg;
+            return DeleteOprBackToCustody(涉案财物操作ID);
         }
 
         public string SaveZiJinLingQuBaoLingDaoShenPi(int 涉案财物操作ID)

@@ -41,9 +41,7 @@ namespace VIMIS.ViService
         /// <summary>删除扣车流程，连同它登记的涉案财物和涉案车辆</summary>
         public string DeleteKouCheDengJi(int 涉案财物操作ID)
         {
-            return DeleteOpr(涉案财物操作ID,
-                "DELETE FROM 涉案车辆 WHERE 涉案财物ID IN (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)",
-                "DELETE FROM 涉案财物 WHERE 涉案财物ID IN (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)");
+            return DeleteOprAndProperty(涉案财物操作ID, "涉案车辆");
         }
 
         /// <summary>车辆进场或出场：涉案财物与操作的新状态，新的操作步骤及其车辆进出场记录</summary>

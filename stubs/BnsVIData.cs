@@ -117,12 +117,27 @@ namespace VIMIS.ViService
             return ServerDb.Save(new DataTable[] { dt, NewStep(涉案财物操作ID, e审批步骤, dt[0].操作状态, 审批日期, 备注) });
         }
 
-        /// <summary>删除一个操作流程：先执行附带的语句（可用@ID引用操作ID），再删它的各步骤记录、步骤、附件和操作本身</summary>
+        private const string 本操作的涉案财物 = "(SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)";
+
+        /// <summary>删除一个登记流程，连同登记的涉案财物及其明细表（涉案车辆、涉案证件或涉案资金）的行</summary>
+        private string DeleteOprAndProperty(int 涉案财物操作ID, string 明细表)
+        {
+            return DeleteOpr(涉案财物操作ID, "DELETE FROM [" + 明细表 + "] WHERE 涉案财物ID IN " + 本操作的涉案财物,
+                "DELETE FROM 涉案财物 WHERE 涉案财物ID IN " + 本操作的涉案财物);
+        }
+
+        /// <summary>删除一个返还、调取或领取流程，涉案财物回到已进场</summary>
+        private string DeleteOprBackToCustody(int 涉案财物操作ID)
+        {
+            return DeleteOpr(涉案财物操作ID, "UPDATE 涉案财物 SET 状态 = @已进场 WHERE 涉案财物ID IN " + 本操作的涉案财物);
+        }
+
+        /// <summary>删除一个操作流程：先执行附带的语句（可用@ID引用操作ID，@已进场引用该状态），再删它的各步骤记录、步骤、附件和操作本身</summary>
         private string DeleteOpr(int 涉案财物操作ID, params string[] sqlBefore)
         {
             List<object[]> statements = new List<object[]>();
             foreach (string sql in sqlBefore)
-                statements.Add(new object[] { sql, "@ID", 涉案财物操作ID });
+                statements.Add(new object[] { sql, "@ID", 涉案财物操作ID, "@已进场", 涉案财物状态.已进场.ToString() });
             foreach (DataTable dt in new VIData().Tables)
                 if (dt.Columns.Contains("涉案财物操作步骤ID") && dt.TableName != "涉案财物操作步骤")
                     statements.Add(new object[] { "DELETE FROM [" + dt.TableName + "] WHERE 涉案财物操作步骤ID IN (SELECT 涉案财物操作步骤ID FROM 涉案财物操作步骤 WHERE 涉案财物操作ID = @ID)", "@ID", 涉案财物操作ID });
