@@ -26,8 +26,7 @@ namespace VIMIS.ViService
         /// <summary>删除扣证登记：该流程登记的涉案财物、涉案证件随流程一并删除</summary>
         public string DeleteKouZhengDengJi(int 涉案财物操作ID)
         {
-            const string property = "(SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)";
-            return DeleteOpr(涉案财物操作ID, "DELETE FROM 涉案证件 WHERE 涉案财物ID = " + property, "DELETE FROM 涉案财物 WHERE 涉案财物ID = " + property);
+            return DeleteOprAndProperty(涉案财物操作ID, "涉案证件");
         }
 
         public string SaveKouZhengBaoLingDaoShenPi(int 涉案财物操作ID)
@@ -70,7 +69,7 @@ namespace VIMIS.ViService
         /// <summary>删除返还证件登记：涉案证件回到已进场</summary>
         public string DeleteFanHuanZhengJian(int 涉案财物操作ID)
         {
-            return DeleteOpr(涉案财物操作ID, "UPDATE 涉案财物 SET 状态 = '" + 涉案财物状态.已进场 + "' WHERE 涉案财物ID = (SELECT 涉案财物ID FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID)");
+            return DeleteOprBackToCustody(涉案财物操作ID);
         }
 
         public string SaveFanHuanZhengJianBaoLingDaoShenPi(int 涉案财物操作ID)
