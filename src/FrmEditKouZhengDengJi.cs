@@ -29,6 +29,8 @@ namespace VIMIS
             InitControls();
 
             ShowData();
+            // Printing reads the stored record, so a new seizure prints only once it is saved.
+            btnPrint.Enabled = dt涉案财物操作[0].RowState != DataRowState.Added;
         }
 
         private void InitControls()
@@ -268,7 +270,9 @@ namespace VIMIS
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
+            // After a save (确认 disabled) the caller is told OK, so that its list shows the change;
+            // the form stays open until then for printing.
+            DialogResult = btnOK.Enabled ? DialogResult.Cancel : DialogResult.OK;
         }
 
         private void btn打印行政强制措施凭证_Click(object sender, EventArgs e)
