@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using VIMIS.ViService;
 using Xunit;
+using static VIMIS.Tests.TestData;
 
 namespace VIMIS.Tests
 {
@@ -15,8 +14,6 @@ namespace VIMIS.Tests
     /// </summary>
     public class CertTests
     {
-        static readonly BnsVIData Server = CommonClass._BnsVIData;
-
         static void Pick(Control owner, string name, string item)
         {
             ComboBox cbb = (ComboBox)UI.Find(owner, name);
@@ -46,28 +43,7 @@ namespace VIMIS.Tests
             return frm;
         }
 
-        static object Scalar(string sql, params object[] args)
-        {
-            return ServerDb.Fill(new DataTable(), sql, args).Rows[0][0];
-        }
-
-        static int OprID(Form frm)
-        {
-            return UI.Get<VIData.涉案财物操作DataTable>(frm, "dt涉案财物操作")[0].涉案财物操作ID;
-        }
-
-        static int Seized(string 驾驶证号, string 凭证号)
-        {
-            FrmEditKouZhengDengJi frm = NewSeizure(驾驶证号, 凭证号);
-            Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
-            frm.Close();
-            return OprID(frm);
-        }
-
-        static int PropertyID(int oprID)
-        {
-            return Server.GetOprByID(oprID)[0].涉案财物ID;
-        }
+        static int Seized(string 驾驶证号, string 凭证号) => UI.Registered(NewSeizure(驾驶证号, 凭证号));
 
         static void Approved(int oprID)
         {
@@ -75,23 +51,14 @@ namespace VIMIS.Tests
             Assert.Equal("OK", Server.SaveKouZhengShenPi(oprID, 审批结论.同意, "", DateTime.Now));
         }
 
-        static void AddFacility()
+        static string[] IntoCabinet(int oprID, string 柜内编号, int 保管人员ID)
         {
-            VIData.保管场所Row row = CommonClass._currentOrganFacilities.New保管场所Row();
-            row.保管场所ID = 1;
-            row.场所名称 = "证件柜";
-            CommonClass._currentOrganFacilities.Add保管场所Row(row);
-        }
-
-        static List<string> IntoCabinet(int oprID, string 柜内编号, int 保管人员ID)
-        {
-            FrmEditKouYaZhengJianRuGui frm = new FrmEditKouYaZhengJianRuGui { iOprID = oprID };
-            UI.Run(() => frm.Show());
-            UI.Set(frm, "tbx柜内编号", 柜内编号);
-            ((ComboBox)UI.Find(frm, "cbb保管人员")).SelectedValue = 保管人员ID;
-            List<string> seen = UI.Run(() => UI.Click(frm, "btnOK"));
-            frm.Close();
-            return seen;
+            using (FrmEditKouYaZhengJianRuGui frm = new FrmEditKouYaZhengJianRuGui { iOprID = oprID })
+                return UI.Confirm(frm, f =>
+                {
+                    UI.Set(f, "tbx柜内编号", 柜内编号);
+                    ((ComboBox)UI.Find(f, "cbb保管人员")).SelectedValue = 保管人员ID;
+                });
         }
 
         static void FillReturn(Form frm)
@@ -106,40 +73,7 @@ namespace VIMIS.Tests
             FrmEditFanHuanZhengJian frm = new FrmEditFanHuanZhengJian { iPropertyID = propertyID };
             UI.Run(() => frm.Show());
             FillReturn(frm);
-            Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
-            frm.Close();
-            return OprID(frm);
-        }
-
-        static T Host<T>(T uc) where T : BaseUserControl
-        {
-            Form host = new Form { Width = 1200, Height = 800 };
-            uc.Dock = DockStyle.Fill;
-            host.Controls.Add(uc);
-            UI.Run(() => host.Show());
-            return uc;
-        }
-
-        static DataGridView Grid(Control list)
-        {
-            return (DataGridView)UI.Find(list, "dgvList");
-        }
-
-        static string[] Column(Control list, string column)
-        {
-            return Grid(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        static void SelectRow(Control list, string 驾驶证号)
-        {
-            DataGridViewRow row = Grid(list).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["驾驶证号"].Value) == 驾驶证号);
-            Grid(list).CurrentCell = row.Cells[0];
-            row.Selected = true;
-        }
-
-        static string Printed(string template)
-        {
-            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "打印", template + ".txt"));
+            return UI.Registered(frm);
         }
 
         [Fact]
@@ -148,7 +82,7 @@ namespace VIMIS.Tests
             UI.FreshDatabase("bamj");
             FrmEditKouZhengDengJi frm = NewSeizure("610102199001011234", "0000001");
             Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
-            int oprID = OprID(frm);
+            int oprID = UI.OprID(frm);
 
             VIData.涉案财物操作Row opr = Server.GetOprByID(oprID)[0];
             Assert.Equal("扣留证件流程/扣证登记", opr.操作类型 + "/" + opr.操作状态);
@@ -161,17 +95,15 @@ namespace VIMIS.Tests
             Assert.Equal("某某交警强审字〔" + DateTime.Today.Year + "〕第1号", voucher.行政强制措施文号);
             Assert.Equal("17211/扣留机动车驾驶证$检验体内酒精、国家管制的精神药品、麻醉药品含量", voucher.违法行为代码 + "/" + voucher.采取的强制措施);
 
-            UI.Click(frm, "btn打印行政强制措施凭证");
-            string print = Printed("004_强制措施凭证.docx");
+            string print = UI.Printed("004_强制措施凭证.docx", () => UI.Click(frm, "btn打印行政强制措施凭证"));
             Assert.Contains("1: 6101020000001", print);
             Assert.Contains("2: 张三　　　　", print);
             Assert.Contains("4:      610102199001011234      ", print);
-            Assert.Contains("8: 陕西省\n9: 西安市\n10: C1\n", print.Replace("\r", ""));
+            Assert.Contains("8: 陕西省\n9: 西安市\n10: C1\n", print);
             Assert.Contains("19: 饮酒后驾驶机动车的", print);
-            Assert.Contains("37: ☑\n38: ☒", print.Replace("\r", ""));
+            Assert.Contains("37: ☑\n38: ☒", print);
 
-            UI.Click(frm, "btn打印涉案财物标签");
-            string label = Printed("014_涉案财物标签.docx");
+            string label = UI.Printed("014_涉案财物标签.docx", () => UI.Click(frm, "btn打印涉案财物标签"));
             Assert.Contains("1: 机动车驾驶证（610102199001011234）", label);
             Assert.Contains("5: [图片 QRCode4Print.png 119x119", label);
             Assert.Contains("6: " + property.涉案财物编号, label);
@@ -195,8 +127,7 @@ namespace VIMIS.Tests
             FrmEditKouZhengDengJi edit = new FrmEditKouZhengDengJi { iOprID = first };
             UI.Run(() => edit.Show());
             UI.Set(edit, "tbx驾驶人姓名", "李四");
-            Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(edit, "btnOK")));
-            edit.Close();
+            UI.Registered(edit);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM 涉案财物操作")));
             Assert.Equal("李四", Convert.ToString(Scalar("SELECT 驾驶人姓名 FROM 扣证登记")));
         }
@@ -221,27 +152,24 @@ namespace VIMIS.Tests
             UI.Set(frm, "tbx备注", "驾驶人住址有误");
             Assert.Equal(new[] { "保存成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
             frm.Close();
-            Assert.Equal("扣证审批未通过", Server.GetOprByID(oprID)[0].操作状态);
+            Assert.Equal("扣证审批未通过", State(oprID));
 
             CommonClass.Login("bamj", "123456");
             FrmEditKouZhengDengJi edit = new FrmEditKouZhengDengJi { iOprID = oprID };
             UI.Run(() => edit.Show());
             UI.Set(edit, "tbx驾驶人住址", "某某路6号");
-            Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(edit, "btnOK")));
-            edit.Close();
+            UI.Registered(edit);
             Assert.Equal("OK", Server.SaveKouZhengBaoLingDaoShenPi(oprID));
 
             CommonClass.Login("ddz", "123456");
             frm = new FrmEditKouZhengShenPi { iOprID = oprID };
             UI.Run(() => frm.Show());
-            ((RadioButton)UI.Find(frm, "radioButton1")).Checked = true;
-            UI.Set(frm, "tbx备注", "同意扣留");
+            UI.Opinion(frm, true, "同意扣留");
             Assert.Equal(new[] { "保存成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
-            Assert.Equal("扣证审批通过", Server.GetOprByID(oprID)[0].操作状态);
+            Assert.Equal("扣证审批通过", State(oprID));
             Assert.Equal("当前操作状态不是扣证待审批，不能审批！", Server.SaveKouZhengShenPi(oprID, 审批结论.同意, "", DateTime.Now));
 
-            UI.Click(frm, "btnPrint");
-            string sheet = Printed("002_行政强制措施审批表.xlsx");
+            string sheet = UI.Printed("002_行政强制措施审批表.xlsx", () => UI.Click(frm, "btnPrint"));
             Assert.Contains("4F: 某某路6号", sheet);
             Assert.Contains("5E: 610102199001011234", sheet);
             Assert.Contains("17C: 同意扣留", sheet);
@@ -258,12 +186,12 @@ namespace VIMIS.Tests
 
             Assert.Equal(new[] { "请填写柜内编号！" }, IntoCabinet(oprID, "", 9));
             Assert.Equal(new[] { "请选择保管场所！" }, IntoCabinet(oprID, "A-01", 9));
-            AddFacility();
+            AddFacility("证件柜");
             Assert.Equal(new[] { "保存成功！" }, IntoCabinet(oprID, "A-01", 9));
 
-            VIData.涉案财物Row property = Server.GetPropertyByID(PropertyID(oprID))[0];
+            VIData.涉案财物Row property = Server.GetPropertyByID(PropertyOf(oprID))[0];
             Assert.Equal("已进场/1/9", property.状态 + "/" + property.保管场所ID + "/" + property.保管人员ID);
-            Assert.Equal("已进场", Server.GetOprByID(oprID)[0].操作状态);
+            Assert.Equal("已进场", State(oprID));
             VIData.涉案财物操作步骤DataTable steps = Server.GetOprStepsByOprIDAndStepType(oprID, 涉案财物操作步骤.证件入柜);
             Assert.Equal(1, steps.Count);
             int stepID = steps[0].涉案财物操作步骤ID;
@@ -274,35 +202,22 @@ namespace VIMIS.Tests
         public void AReturnStartsFromTheCertificateListOnlyForACertificateInTheCabinet()
         {
             UI.FreshDatabase("admin");
-            AddFacility();
+            AddFacility("证件柜");
             int inCabinet = Seized("610102199001011234", "0000001");
             Approved(inCabinet);
             IntoCabinet(inCabinet, "A-01", 9);
             int waiting = Seized("610102199001015678", "0000002");
 
-            ucCertList list = Host(new ucCertList { Parameter1 = "返还证件登记" });
-            list.InitControls();
+            ucCertList list = UI.OpenList(new ucCertList { Parameter1 = "返还证件登记" });
             UI.Click(list, "btnSearch");
-            Assert.Equal(new[] { "610102199001011234" }, Column(list, "驾驶证号"));
-            SelectRow(list, "610102199001011234");
-            bool filled = false;
-            List<string> seen = UI.Run(() => UI.Click(list, "btn返还证件登记"), (f, text) =>
-            {
-                if (!(f is FrmEditFanHuanZhengJian)) return DialogResult.OK;
-                if (!filled)
-                {
-                    filled = true;
-                    FillReturn(f);
-                    f.BeginInvoke(new Action(() => UI.Click(f, "btnOK")));
-                }
-                return DialogResult.None;
-            });
-            Assert.Contains("登记成功！", seen);
-            Assert.Empty(Column(list, "驾驶证号"));
-            VIData.涉案财物操作Row opr = Server.GetOprsByPropertyIDAndOprType(PropertyID(inCabinet), 涉案财物操作类型.返还证件流程)[0];
+            Assert.Equal(new[] { "610102199001011234" }, UI.Column(list, "驾驶证号"));
+            UI.Select(list, "610102199001011234", "驾驶证号");
+            Assert.Contains("登记成功！", UI.Through(list, "btn返还证件登记", FillReturn, "btnOK"));
+            Assert.Empty(UI.Column(list, "驾驶证号"));
+            VIData.涉案财物操作Row opr = Server.GetOprsByPropertyIDAndOprType(PropertyOf(inCabinet), 涉案财物操作类型.返还证件流程)[0];
             Assert.Equal("返还证件登记/待返还", opr.操作状态 + "/" + Server.GetPropertyByID(opr.涉案财物ID)[0].状态);
 
-            FrmEditFanHuanZhengJian frm = new FrmEditFanHuanZhengJian { iPropertyID = PropertyID(waiting) };
+            FrmEditFanHuanZhengJian frm = new FrmEditFanHuanZhengJian { iPropertyID = PropertyOf(waiting) };
             UI.Run(() => frm.Show());
             FillReturn(frm);
             Assert.Equal(new[] { "当前涉案证件不是已进场状态，不能办理返还手续！" }, UI.Run(() => UI.Click(frm, "btnOK")));
@@ -319,30 +234,29 @@ namespace VIMIS.Tests
         public void TheApprovedReturnLeavesTheCabinetAndPrintsTheReturnVoucher()
         {
             UI.FreshDatabase("admin");
-            AddFacility();
+            AddFacility("证件柜");
             int seizure = Seized("610102199001011234", "0000001");
             Approved(seizure);
             IntoCabinet(seizure, "A-01", 9);
-            int oprID = Returned(PropertyID(seizure));
+            int oprID = Returned(PropertyOf(seizure));
             Assert.Equal("OK", Server.SaveFanHuanZhengJianBaoLingDaoShenPi(oprID));
 
             FrmEditFanHuanZhengJianShenPi approval = new FrmEditFanHuanZhengJianShenPi { iOprID = oprID };
             UI.Run(() => approval.Show());
             Assert.Equal("张三", UI.Find(approval, "lbl领证人姓名").Text);
-            ((RadioButton)UI.Find(approval, "radioButton1")).Checked = true;
+            UI.Opinion(approval, true, "");
             Assert.Equal(new[] { "保存成功！" }, UI.Run(() => UI.Click(approval, "btnOK")));
             Assert.Equal(DialogResult.OK, approval.DialogResult);
-            Assert.Equal("返还证件审批通过", Server.GetOprByID(oprID)[0].操作状态);
+            Assert.Equal("返还证件审批通过", State(oprID));
 
             FrmEditFanHuanZhengJianChuGui frm = new FrmEditFanHuanZhengJianChuGui { iOprID = oprID };
             UI.Run(() => frm.Show());
             Assert.Equal(new[] { "请填写柜内编号！" }, UI.Run(() => UI.Click(frm, "btnOK")));
             UI.Set(frm, "tbx柜内编号", "A-01");
             Assert.Equal(new[] { "保存成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
-            Assert.Equal("已返还/已返还", Server.GetOprByID(oprID)[0].操作状态 + "/" + Server.GetPropertyByID(PropertyID(seizure))[0].状态);
+            Assert.Equal("已返还/已返还", State(oprID) + "/" + Server.GetPropertyByID(PropertyOf(seizure))[0].状态);
 
-            UI.Click(frm, "btnPrint");
-            string print = Printed("001_返还物品凭证.docx");
+            string print = UI.Printed("001_返还物品凭证.docx", () => UI.Click(frm, "btnPrint"));
             Assert.Contains("2: 张三", print);
             Assert.Contains("6: 饮酒后驾驶机动车的", print);
             Assert.Contains("11: 机动车驾驶证 610102199001011234", print);
@@ -354,7 +268,7 @@ namespace VIMIS.Tests
         {
             UI.FreshDatabase("admin");
             int seizure = Seized("610102199001011234", "0000001");
-            FrmShowCert frm = new FrmShowCert { iPropertyID = PropertyID(seizure) };
+            FrmShowCert frm = new FrmShowCert { iPropertyID = PropertyOf(seizure) };
             UI.Run(() => frm.Show());
             Assert.Equal("陕西省西安市/待进场/C1", UI.Find(frm, "lbl发证机关").Text + "/" + UI.Find(frm, "lbl状态").Text + "/" + UI.Find(frm, "lbl准驾车型").Text);
             frm.Close();
@@ -364,41 +278,35 @@ namespace VIMIS.Tests
         public void TheToDoListOffersTheButtonsOfEachStateAndRunsThem()
         {
             UI.FreshDatabase("admin");
-            AddFacility();
+            AddFacility("证件柜");
             int submitted = Seized("610102199001010001", "0000001");
             int deleted = Seized("610102199001010002", "0000002");
             int returned = Seized("610102199001010003", "0000003");
             Approved(returned);
             IntoCabinet(returned, "A-01", 9);
-            int ret = Returned(PropertyID(returned));
+            int ret = Returned(PropertyOf(returned));
 
-            ucCertOprList_v2 list = Host(new ucCertOprList_v2());
-            list.InitControls();
-            string[] buttons = { "btn修改扣证登记", "btn删除扣证登记", "btn扣证报领导审批", "btn扣证审批", "btn证件入柜", "btn修改返还证件", "btn删除返还证件", "btn返还证件报领导审批", "btn返还证件审批", "btn证件出柜" };
-            Func<string> shown = () => string.Join(",", buttons.Where(b => UI.Get<ToolStripButton>(list, b).Visible));
-            SelectRow(list, "610102199001010001");
-            Assert.Equal("btn修改扣证登记,btn删除扣证登记,btn扣证报领导审批", shown());
-            Assert.Contains("成功报送领导，请耐心等待领导审批结果！", UI.Run(() => UI.Click(list, "btn扣证报领导审批")));
-            Assert.Equal("扣证待审批", Server.GetOprByID(submitted)[0].操作状态);
+            ucCertOprList_v2 list = UI.OpenList(new ucCertOprList_v2());
+            Assert.Equal("btn修改扣证登记,btn删除扣证登记,btn扣证报领导审批", UI.Select(list, submitted));
+            Assert.Contains("成功报送领导，请耐心等待领导审批结果！", UI.Through(list, "btn扣证报领导审批"));
+            Assert.Equal("扣证待审批", State(submitted));
             UI.Click(list, "btnSearch");
-            SelectRow(list, "610102199001010001");
-            Assert.Equal("btn扣证审批", shown());
-            Assert.Equal(new[] { "扣证审批" }, UI.Run(() => UI.Click(list, "btn扣证审批"), (f, text) => DialogResult.Cancel).Distinct());
+            Assert.Equal("btn扣证审批", UI.Select(list, submitted));
+            Assert.Equal(new[] { "扣证审批" }, UI.Through(list, "btn扣证审批").Distinct());
 
-            SelectRow(list, "610102199001010003");
-            Assert.Equal("btn修改返还证件,btn删除返还证件,btn返还证件报领导审批", shown());
+            Assert.Equal("btn修改返还证件,btn删除返还证件,btn返还证件报领导审批", UI.Select(list, ret));
             CommonClass.Login("bamj", "123456");
-            Assert.Equal(new[] { "若要删除返还证件登记信息，请联系单位管理员！" }, UI.Run(() => UI.Click(list, "btn删除返还证件")));
+            Assert.Equal(new[] { "若要删除返还证件登记信息，请联系单位管理员！" }, UI.Through(list, "btn删除返还证件"));
             CommonClass.Login("admin", "123456");
-            Assert.Contains("删除成功！", UI.Run(() => UI.Click(list, "btn删除返还证件")));
+            Assert.Contains("删除成功！", UI.Through(list, "btn删除返还证件"));
             Assert.Equal(0, Server.GetOprByID(ret).Count);
-            Assert.Equal("已进场", Server.GetPropertyByID(PropertyID(returned))[0].状态);
+            Assert.Equal("已进场", PropertyState(PropertyOf(returned)));
 
-            SelectRow(list, "610102199001010002");
-            Assert.Contains("删除成功！", UI.Run(() => UI.Click(list, "btn删除扣证登记")));
+            UI.Select(list, deleted);
+            Assert.Contains("删除成功！", UI.Through(list, "btn删除扣证登记"));
             Assert.Equal(0, Server.GetOprByID(deleted).Count);
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM 涉案证件 WHERE 驾驶证号 = '610102199001010002'")));
-            Assert.Equal(new[] { "610102199001010001" }, Column(list, "驾驶证号"));
+            Assert.Equal(new[] { "610102199001010001" }, UI.Column(list, "驾驶证号"));
             list.FindForm().Close();
         }
 
@@ -406,21 +314,20 @@ namespace VIMIS.Tests
         public void OnlyTheAdministratorDeletesACertificateFromTheList()
         {
             UI.FreshDatabase("admin");
-            AddFacility();
+            AddFacility("证件柜");
             int seizure = Seized("610102199001011234", "0000001");
             Approved(seizure);
             IntoCabinet(seizure, "A-01", 9);
-            int propertyID = PropertyID(seizure);
+            int propertyID = PropertyOf(seizure);
 
-            ucCertList list = Host(new ucCertList { Parameter1 = "返还证件登记" });
-            list.InitControls();
+            ucCertList list = UI.OpenList(new ucCertList { Parameter1 = "返还证件登记" });
             UI.Click(list, "btnSearch");
-            SelectRow(list, "610102199001011234");
+            UI.Select(list, "610102199001011234", "驾驶证号");
             CommonClass.Login("zdz", "123456");
-            Assert.Equal(new[] { "若要删除涉案证件信息，请联系单位管理员！" }, UI.Run(() => UI.Click(list, "btnDelete")));
+            Assert.Equal(new[] { "若要删除涉案证件信息，请联系单位管理员！" }, UI.Through(list, "btnDelete"));
             CommonClass.Login("admin", "123456");
-            UI.Run(() => UI.Click(list, "btnDelete"));
-            Assert.Empty(Column(list, "驾驶证号"));
+            UI.Through(list, "btnDelete");
+            Assert.Empty(UI.Column(list, "驾驶证号"));
             Assert.Equal(0, Server.GetPropertyByID(propertyID).Count + Server.GetCertByID(propertyID).Count);
             Assert.Equal(0, Server.GetOprByID(seizure).Count);
         }
@@ -437,12 +344,12 @@ namespace VIMIS.Tests
             CommonClass.Login("zdz", "123456");
             int d = Seized("61010219900101000D", "0000004");
             CommonClass.Login("admin", "123456");
-            AddFacility();
+            AddFacility("证件柜");
             Approved(Seized("61010219900101000C", "0000003"));
             Approved(d);
             IntoCabinet(d, "A-01", 9);
             CommonClass.Login("zdz", "123456");
-            Assert.Equal("OK", Server.SaveFanHuanZhengJianBaoLingDaoShenPi(Returned(PropertyID(d))));
+            Assert.Equal("OK", Server.SaveFanHuanZhengJianBaoLingDaoShenPi(Returned(PropertyOf(d))));
 
             Dictionary<string, string> expected = new Dictionary<string, string>
             {
@@ -451,10 +358,8 @@ namespace VIMIS.Tests
             };
             foreach (KeyValuePair<string, string> role in expected)
             {
-                CommonClass.Login(role.Key, "123456");
-                ucCertOprList_v2 list = Host(new ucCertOprList_v2());
-                list.InitControls();
-                string seen = string.Join(",", Column(list, "驾驶证号").Select(no => no.Substring(17)).OrderBy(no => no));
+                ucCertOprList_v2 list = UI.OpenList(new ucCertOprList_v2(), role.Key);
+                string seen = string.Join(",", UI.Column(list, "驾驶证号").Select(no => no.Substring(17)).OrderBy(no => no));
                 Assert.Equal(role.Key + ":" + role.Value, role.Key + ":" + seen);
                 list.FindForm().Close();
             }

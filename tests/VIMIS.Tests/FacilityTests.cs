@@ -9,9 +9,8 @@ namespace VIMIS.Tests
         /// <summary>Signs in as admin, opens 系统管理 → 保管场所管理 in the main window and returns the list.</summary>
         private static ucFacilityList OpenList()
         {
-            StartTests.OpenMainForm("admin", out MainForm_v2 main);
-            ToolStripDropDownButton menu = (ToolStripDropDownButton)UI.Get<ToolStrip>(main, "tsMainMenu").Items["26"];
-            UI.Run(() => menu.DropDownItems["2601"].PerformClick());
+            MainForm_v2 main = UI.OpenMainForm("admin");
+            UI.Run(() => UI.Menu(main, "26", "2601"));
             return (ucFacilityList)UI.Get<Panel>(main, "panel1").Controls[0];
         }
 
@@ -34,11 +33,6 @@ namespace VIMIS.Tests
             });
         }
 
-        private static string[] Shown(ucFacilityList uc)
-        {
-            return UI.Get<DataGridView>(uc, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["场所名称"].Value).ToArray();
-        }
-
         private static ViService.VIData.保管场所DataTable Saved()
         {
             return CommonClass._BnsVIData.GetFacilitiesByOrganID(1);
@@ -59,12 +53,12 @@ namespace VIMIS.Tests
         {
             ucFacilityList uc = OpenList();
             AddSite(uc, "一中队", "未保存停车场", DialogResult.Cancel);
-            Assert.Empty(Shown(uc));
+            Assert.Empty(UI.Column(uc, "场所名称"));
             Assert.Empty(CommonClass._currentOrganFacilities.Rows);
             Assert.Empty(Saved().Rows);
 
             AddSite(uc, "一中队", "一号停车场");
-            Assert.Equal(new[] { "一号停车场" }, Shown(uc));
+            Assert.Equal(new[] { "一号停车场" }, UI.Column(uc, "场所名称"));
             ViService.VIData.保管场所Row dr = SavedSite();
             Assert.Equal(new object[] { 1, 2, "一号停车场", "一号停车场路1号", "涉案车辆停车场", "有效" }, new object[] { dr.执法机构ID, dr.部门ID, dr.场所名称, dr.场所地点, dr.场所类别, dr.状态 });
         }
@@ -136,11 +130,11 @@ namespace VIMIS.Tests
             AddSite(uc, "一中队", "一号停车场");
             AddSite(uc, "二中队", "二号停车场");
             Select(uc, CommonClass.CurrentOrgan.执法机构名称);
-            Assert.Equal(new[] { "一号停车场", "二号停车场" }, Shown(uc));
+            Assert.Equal(new[] { "一号停车场", "二号停车场" }, UI.Column(uc, "场所名称"));
             Select(uc, "一中队");
-            Assert.Equal(new[] { "一号停车场" }, Shown(uc));
+            Assert.Equal(new[] { "一号停车场" }, UI.Column(uc, "场所名称"));
             Select(uc, "机关");
-            Assert.Empty(Shown(uc));
+            Assert.Empty(UI.Column(uc, "场所名称"));
         }
 
         [Fact]
@@ -151,7 +145,7 @@ namespace VIMIS.Tests
             AddSite(uc, "二中队", "二号停车场");
             Assert.Equal("OK", CommonClass.Login("admin", "123456"));
             uc.InitControls();
-            Assert.Equal(new[] { "一号停车场", "二号停车场" }, Shown(uc));
+            Assert.Equal(new[] { "一号停车场", "二号停车场" }, UI.Column(uc, "场所名称"));
         }
     }
 }

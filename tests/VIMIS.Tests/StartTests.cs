@@ -26,23 +26,14 @@ namespace VIMIS.Tests
             Assert.Equal("一中队", CommonClass.CurrentDepartment.部门名称);
         }
 
-        /// <summary>Opens the main window for the account and returns the names of its menu buttons.</summary>
-        internal static string[] OpenMainForm(string account, out MainForm_v2 main)
-        {
-            UI.FreshDatabase(account);
-            MainForm_v2 frm = new MainForm_v2();
-            UI.Run(() => frm.Show());
-            main = frm;
-            return UI.Get<ToolStrip>(frm, "tsMainMenu").Items.Cast<ToolStripItem>().Where(i => (string)i.Tag == "动态").Select(i => i.Name).ToArray();
-        }
-
         [Theory]
         [InlineData("admin", "21,22,23,24,25,26")]
         [InlineData("jdy", "21,22,23,24,25")]
         [InlineData("bgry", "21,23,24")]
         public void TheMenuShowsWhatTheRoleMaySee(string account, string menus)
         {
-            string[] names = OpenMainForm(account, out MainForm_v2 main);
+            MainForm_v2 main = UI.OpenMainForm(account);
+            string[] names = UI.Get<ToolStrip>(main, "tsMainMenu").Items.Cast<ToolStripItem>().Where(i => (string)i.Tag == "动态").Select(i => i.Name).ToArray();
             main.Close();
             Assert.Equal(menus, string.Join(",", names));
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using VIMIS.ViService;
 using Xunit;
+using static VIMIS.Tests.TestData;
 
 namespace VIMIS.Tests
 {
@@ -26,15 +27,9 @@ namespace VIMIS.Tests
             VIData.涉案车辆操作DataTable dtVoucher = CommonBusiness.Add涉案车辆操作Row();
             dtVoucher[0].涉案车辆ID = vehicle.涉案车辆ID;
             dtVoucher[0].操作类型 = type.ToString();
-            dtVoucher[0].操作流水号 = CommonClass._BnsVIData.GetOprNo();
+            dtVoucher[0].操作流水号 = Server.GetOprNo();
             Assert.Equal("OK", ServerDb.Save(new DataTable[] { dtVehicle, dtVoucher }));
             return dtVoucher[0].操作流水号;
-        }
-
-        /// <summary>The first value the query returns.</summary>
-        private static object Value(string sql, params object[] args)
-        {
-            return ServerDb.Fill(new DataTable(), sql, args).Rows[0][0];
         }
 
         /// <summary>
@@ -66,8 +61,8 @@ namespace VIMIS.Tests
             for (int i = 0; i < 3; i++)
             {
                 Assert.Equal(new[] { "录入成功！" }, VehicleOut(exitTypes[i], voucherNos[i]));
-                Assert.Equal("已出场", Value("SELECT 状态 FROM 涉案车辆 WHERE 车牌号码 = @p", "@p", "陕A1000" + (i + 1)));
-                Assert.Equal(exitTypes[i] + "$" + voucherNos[i] + "$冯保管", Value(
+                Assert.Equal("已出场", Scalar("SELECT 状态 FROM 涉案车辆 WHERE 车牌号码 = @p", "@p", "陕A1000" + (i + 1)));
+                Assert.Equal(exitTypes[i] + "$" + voucherNos[i] + "$冯保管", Scalar(
                     "SELECT M.操作类型 || '$' || M.操作流水号 || '$' || M.操作员姓名 FROM 涉案车辆操作 M, 车辆进出场 D WHERE M.涉案车辆操作ID = D.涉案车辆操作ID AND D.车辆状态 = @p", "@p", exitTypes[i] + "时完好"));
             }
             // The vehicle is out: its voucher cannot take it out a second time.
@@ -84,7 +79,7 @@ namespace VIMIS.Tests
             Assert.Equal(new[] { notFound }, VehicleOut("调取出场", "209901019999"));
             // A voucher of another type is not found under this exit type.
             Assert.Equal(new[] { notFound }, VehicleOut("发还出场", voucherNo));
-            Assert.Equal("待归还", Value("SELECT 状态 FROM 涉案车辆"));
+            Assert.Equal("待归还", Scalar("SELECT 状态 FROM 涉案车辆"));
         }
 
         [Fact]
@@ -98,14 +93,13 @@ namespace VIMIS.Tests
             using (FrmSearchVehicleOuts frm = new FrmSearchVehicleOuts())
             {
                 UI.Run(() => frm.Show());
-                DataGridView dgvList = (DataGridView)UI.Find(frm, "dgvList");
-                Func<string> plates = () => string.Join(",", dgvList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["车牌号码"].Value).OrderBy(p => p));
+                Func<string> plates = () => string.Join(",", UI.Column(frm, "车牌号码").OrderBy(p => p));
                 Assert.Equal("陕A30001,陕B30002", plates());
 
                 UI.Set(frm, "tbx车牌号码", "A3");
                 UI.Click(frm, "btnSearch");
                 Assert.Equal("陕A30001", plates());
-                Assert.Equal("发还出场", dgvList.Rows[0].Cells["操作类型"].Value);
+                Assert.Equal("发还出场", UI.Column(frm, "操作类型")[0]);
                 string shown = null;
                 UI.Run(() => UI.Click(frm, "btn涉案车辆详情"), (f, text) => { shown = UI.Find(f, "lbl车牌号码").Text; return DialogResult.Cancel; });
                 Assert.Equal("陕A30001", shown);
