@@ -288,6 +288,8 @@ namespace VIMIS.Tests
 
             ucCertOprList_v2 list = UI.OpenList(new ucCertOprList_v2());
             Assert.Equal("btn修改扣证登记,btn删除扣证登记,btn扣证报领导审批", UI.Select(list, submitted));
+            UI.Through(list, "btn修改扣证登记", f => { UI.Set(f, "tbx档案编号", "610100654321"); UI.Click(f, "btnOK"); UI.Click(f, "btnClose"); });
+            Assert.Equal("610100654321", UI.Rows(list).Rows.Find(submitted)["档案编号"]);
             Assert.Contains("成功报送领导，请耐心等待领导审批结果！", UI.Through(list, "btn扣证报领导审批"));
             Assert.Equal("扣证待审批", State(submitted));
             UI.Click(list, "btnSearch");
