@@ -18,8 +18,18 @@ namespace VIMIS.Tests
     /// </summary>
     public static class UI
     {
+        /// <summary>The dialogs answered so far: disposed, with the forms left open, before the next test.</summary>
+        private static readonly List<Form> answered = new List<Form>();
+
         public static void FreshDatabase(string account = "admin")
         {
+            // Mono's controls left to the finalizer free their X drawables on the finalizer thread, which
+            // races the UI thread: the last test's forms are disposed here, and the rest finalized while we wait.
+            foreach (Form f in answered.Concat(Application.OpenForms.Cast<Form>()).ToList())
+                f.Dispose();
+            answered.Clear();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             ServerDb.ConnectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), "vimis-test-" + Guid.NewGuid() + ".db");
             if (account != null)
                 Assert.Equal("OK", CommonClass.Login(account, "123456"));
@@ -64,13 +74,14 @@ namespace VIMIS.Tests
                     if (before.Contains(f) || !f.Visible || !f.Modal) continue;
                     string text = MessageText(f) ?? f.Text;
                     seen.Add(text);
+                    answered.Add(f);
                     DialogResult r = answer == null ? DialogResult.OK : answer(f, text);
                     if (r != DialogResult.None) f.DialogResult = r;
                 }
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); }
+            finally { timer.Dispose(); }
             return seen;
         }
 
