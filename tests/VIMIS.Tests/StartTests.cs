@@ -27,15 +27,17 @@ namespace VIMIS.Tests
         }
 
         [Theory]
-        [InlineData("admin", "21,22,23,24,25,26")]
-        [InlineData("jdy", "21,22,23,24,25")]
-        [InlineData("bgry", "21,23,24")]
-        public void TheMenuShowsWhatTheRoleMaySee(string account, string menus)
+        [InlineData("admin", "21,22,23,24,25,26", "2601")]
+        [InlineData("bamj", "21,22,23,24,25,26", "")]
+        [InlineData("jdy", "21,22,23,24,25", null)]
+        [InlineData("bgry", "21,23,24", null)]
+        public void TheMenuShowsWhatTheRoleMaySee(string account, string menus, string menus26)
         {
             MainForm_v2 main = UI.OpenMainForm(account);
-            string[] names = UI.Get<ToolStrip>(main, "tsMainMenu").Items.Cast<ToolStripItem>().Where(i => (string)i.Tag == "动态").Select(i => i.Name).ToArray();
+            ToolStripDropDownButton[] buttons = UI.Get<ToolStrip>(main, "tsMainMenu").Items.OfType<ToolStripDropDownButton>().Where(i => (string)i.Tag == "动态").ToArray();
             main.Close();
-            Assert.Equal(menus, string.Join(",", names));
+            Assert.Equal(menus, string.Join(",", buttons.Select(b => b.Name)));
+            Assert.Equal(menus26, buttons.Where(b => b.Name == "26").Select(b => string.Join(",", b.DropDownItems.Cast<ToolStripItem>().Select(i => i.Name))).SingleOrDefault());
         }
 
         [Fact]
