@@ -48,12 +48,12 @@ namespace VIMIS.ViService
         /// <summary>保存涉案财物及涉案证件；删除的涉案财物连同它的各操作流程一并删除</summary>
         public string SaveProperties(涉案财物DataTable dt涉案财物, 涉案证件DataTable dt涉案证件)
         {
-            string result = ServerDb.Save(new DataTable[] { dt涉案证件, dt涉案财物 });
+            System.Collections.Generic.List<object[]> statements = new System.Collections.Generic.List<object[]>();
             foreach (DataRow dr in dt涉案财物.Rows)
-                if (result == "OK" && dr.RowState == DataRowState.Deleted)
+                if (dr.RowState == DataRowState.Deleted)
                     foreach (涉案财物操作Row opr in ServerDb.Select(new 涉案财物操作DataTable(), "涉案财物ID = @ID", "@ID", dr["涉案财物ID", DataRowVersion.Original]))
-                        result = DeleteOpr(opr.涉案财物操作ID);
-            return result;
+                        statements.AddRange(OprDeleteStatements(opr.涉案财物操作ID));
+            return ServerDb.Save(new DataTable[] { dt涉案证件, dt涉案财物 }, statements.ToArray());
         }
 
         public 返还证件DataTable GetFanHuanZhengJianByID(int 涉案财物操作步骤ID)

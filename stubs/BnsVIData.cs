@@ -135,6 +135,12 @@ namespace VIMIS.ViService
         /// <summary>删除一个操作流程：先执行附带的语句（可用@ID引用操作ID，@已进场引用该状态），再删它的各步骤记录、步骤、附件和操作本身</summary>
         private string DeleteOpr(int 涉案财物操作ID, params string[] sqlBefore)
         {
+            return ServerDb.Execute(OprDeleteStatements(涉案财物操作ID, sqlBefore).ToArray());
+        }
+
+        /// <summary>DeleteOpr的各条语句，以便与其他保存在同一事务中执行</summary>
+        private static List<object[]> OprDeleteStatements(int 涉案财物操作ID, params string[] sqlBefore)
+        {
             List<object[]> statements = new List<object[]>();
             foreach (string sql in sqlBefore)
                 statements.Add(new object[] { sql, "@ID", 涉案财物操作ID, "@已进场", 涉案财物状态.已进场.ToString() });
@@ -144,7 +150,7 @@ namespace VIMIS.ViService
             statements.Add(new object[] { "DELETE FROM 涉案财物操作步骤 WHERE 涉案财物操作ID = @ID", "@ID", 涉案财物操作ID });
             statements.Add(new object[] { "DELETE FROM 附件 WHERE 主体种类 = @种类 AND 主体ID = @ID", "@种类", 主体种类.涉案财物操作.ToString(), "@ID", 涉案财物操作ID });
             statements.Add(new object[] { "DELETE FROM 涉案财物操作 WHERE 涉案财物操作ID = @ID", "@ID", 涉案财物操作ID });
-            return ServerDb.Execute(statements.ToArray());
+            return statements;
         }
 
         /// <summary>涉案财物的二维码（内容为涉案财物编号）PNG图片</summary>
