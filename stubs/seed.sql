@@ -42,6 +42,12 @@ INSERT INTO 功能 VALUES (2203, 'Form', 'VIMIS.FrmEditZiJinDengJi', '', '涉案
 INSERT INTO 菜单 VALUES (2203, 22, '涉案资金登记', 'Add'); INSERT INTO 菜单功能 VALUES (2203, 2203, 1);
 INSERT INTO 功能 VALUES (2204, 'UserControl', 'VIMIS.ucCertList', '返还证件登记', '返还证件登记');
 INSERT INTO 菜单 VALUES (2204, 22, '返还证件登记', 'Export'); INSERT INTO 菜单功能 VALUES (2204, 2204, 1);
+INSERT INTO 功能 VALUES (2205, 'UserControl', 'VIMIS.ucVehicleList', '返还车辆登记', '返还车辆登记');
+INSERT INTO 菜单 VALUES (2205, 22, '返还车辆登记', 'Export'); INSERT INTO 菜单功能 VALUES (2205, 2205, 1);
+INSERT INTO 功能 VALUES (2206, 'UserControl', 'VIMIS.ucVehicleList', '调取车辆登记', '调取车辆登记');
+INSERT INTO 菜单 VALUES (2206, 22, '调取车辆登记', 'Export'); INSERT INTO 菜单功能 VALUES (2206, 2206, 1);
+INSERT INTO 功能 VALUES (2207, 'UserControl', 'VIMIS.ucFundList', '资金领取登记', '资金领取登记');
+INSERT INTO 菜单 VALUES (2207, 22, '资金领取登记', 'Export'); INSERT INTO 菜单功能 VALUES (2207, 2207, 1);
 INSERT INTO 菜单 VALUES (23, 0, '涉案证件', 'notepad');
 INSERT INTO 系统菜单 VALUES (1, 23, 3);
 INSERT INTO 功能 VALUES (2301, 'UserControl', 'VIMIS.ucCertOprList_v2', '', '涉案证件待办任务');

@@ -6,20 +6,28 @@ using static VIMIS.Tests.TestData;
 namespace VIMIS.Tests
 {
     /// <summary>
-    /// The retrieval (调取归还流程) and disposal (公告处理流程) flows. Nothing in the program starts them, so
-    /// each test makes its flow through the server stand-in and then drives the program's forms.
+    /// The retrieval (调取归还流程), started from 登记 → 调取车辆登记, and the disposal (公告处理流程), whose data
+    /// comes from outside the client and is made through the server stand-in; then the program's forms.
     /// </summary>
     public class DiaoQuChuLiTests
     {
         [Fact]
-        public void ARetrievalIsEditedAndSavedWithItsReason()
+        public void ARetrievalIsRegisteredFromTheVehiclesInTheLotAndEdited()
         {
-            UI.FreshDatabase();
-            int id = NewRetrieval();
+            UI.FreshDatabase("bamj");
+            int propertyID = VehicleInLot();
+            ucVehicleList list = UI.OpenList(new ucVehicleList { Parameter1 = "调取车辆登记" });
+            UI.Click(list, "btnSearch");
+            Assert.Equal("btn调取车辆登记", UI.Select(list, propertyID, "涉案财物ID"));
+            Assert.Contains("请填写调取事由！", UI.Through(list, "btn调取车辆登记", null, "btnOK"));
+            Assert.Contains("登记成功！", UI.Through(list, "btn调取车辆登记", f => UI.Set(f, "tbx调取事由", "案件复查"), "btnOK"));
+            Assert.Empty(UI.Rows(list).Rows);
+            int id = Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.调取归还流程)[0].涉案财物操作ID;
+            Assert.Equal("调取登记/待归还", State(id) + "/" + PropertyState(propertyID));
+            Assert.Equal(new[] { id }, UI.IDs(UI.OpenList(new ucVehicleOprList_v2())));
+
             FrmEditDiaoQuCheLiang frm = new FrmEditDiaoQuCheLiang { iOprID = id };
-            Assert.Equal(new[] { "请填写调取事由！" }, UI.Confirm(frm, f => UI.Set(f, "tbx调取事由", "")));
-            UI.Set(frm, "tbx调取事由", "法院调取");
-            Assert.Equal(new[] { "登记成功！" }, UI.Run(() => UI.Click(frm, "btnOK")));
+            Assert.Equal(new[] { "登记成功！" }, UI.Confirm(frm, f => UI.Set(f, "tbx调取事由", "法院调取")));
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             int stepID = Server.GetOprStepsByOprIDAndStepType(id, 涉案财物操作步骤.调取车辆登记)[0].涉案财物操作步骤ID;
             Assert.Equal("法院调取", Server.GetDiaoQuCheLiangByID(stepID)[0].调取事由);

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using VIMIS.ViService;
 using Xunit;
@@ -32,16 +34,27 @@ namespace VIMIS.Tests
         }
 
         [Fact]
-        public void AReturnIsRegisteredForAVehicleInTheLotAndEdited()
+        public void AReturnIsRegisteredFromTheVehiclesInTheLotAndEdited()
         {
             UI.FreshDatabase("bamj");
-            int propertyID = VehicleInLot();
-            Assert.Equal(new[] { "登记成功！" }, RegisterReturn(-1, propertyID, "张三"));
+            int waiting = VehicleInLot(涉案财物状态.待进场), propertyID = VehicleInLot();
+            ucVehicleList list = UI.OpenList(new ucVehicleList { Parameter1 = "返还车辆登记" });
+            UI.Set(list, "tbx车牌号码", "陕B");
+            Assert.Equal(new[] { "没有找到符合查询条件的记录！" }, UI.Run(() => UI.Click(list, "btnSearch")));
+            UI.Set(list, "tbx车牌号码", "");
+            UI.Click(list, "btnSearch");
+            Assert.Equal(new[] { propertyID }, UI.Rows(list).Rows.Cast<DataRow>().Select(r => (int)r["涉案财物ID"]));
+            Assert.Equal("btn返还车辆登记", UI.Select(list, propertyID, "涉案财物ID"));
+            Assert.Contains("请填写领车人姓名！", UI.Through(list, "btn返还车辆登记", null, "btnOK"));
+            Assert.Null(ReturnOf(propertyID));
+            Assert.Contains("登记成功！", UI.Through(list, "btn返还车辆登记", f => FillReceiver(f, "张三"), "btnOK"));
+            Assert.Empty(UI.Rows(list).Rows);
             VIData.涉案财物操作Row opr = ReturnOf(propertyID);
             Assert.Equal("返还车辆登记", opr.操作状态);
             Assert.Equal("待返还", PropertyState(propertyID));
             Assert.Equal("张三", Receiver(opr.涉案财物操作ID).领车人姓名);
             Assert.Equal("郑民警", Receiver(opr.涉案财物操作ID).执法人员1姓名);
+            Assert.Equal(new[] { opr.涉案财物操作ID }, UI.IDs(UI.OpenList(new ucVehicleOprList_v2())));
 
             Assert.Equal(new[] { "登记成功！" }, RegisterReturn(opr.涉案财物操作ID, -1, "张小三"));
             Assert.Equal("张小三", Receiver(opr.涉案财物操作ID).领车人姓名);

@@ -38,18 +38,18 @@ namespace VIMIS.Tests
             return id;
         }
 
-        /// <summary>No screen starts a pickup on stored funds: its first data is made through the server stand-in.</summary>
+        static void FillTaker(Form f)
+        {
+            UI.Set(f, "tbx领取人姓名", "刘领取");
+            UI.Set(f, "tbx领取人身份证号", "610102199001011234");
+            UI.Set(f, "tbx领取人联系方式", "13800000000");
+        }
+
+        /// <summary>Registers a pickup of the stored fund from 登记 → 资金领取登记 and returns its operation ID.</summary>
         static int StartPickup(int propertyID)
         {
-            SysAdminService.SysAdmin.用户Row user = CommonClass.CurrentLoginUser;
-            VIData.涉案财物DataTable dt涉案财物 = Server.GetPropertyByID(propertyID);
-            dt涉案财物[0].状态 = 涉案财物状态.待返还.ToString();
-            VIData.涉案财物操作DataTable dt操作 = NewOpr(propertyID, 涉案财物操作类型.资金领取流程, 涉案财物操作状态.资金领取登记);
-            VIData.涉案财物操作步骤DataTable dt步骤 = NewStep(dt操作, 涉案财物操作步骤.资金领取登记);
-            VIData.资金领取DataTable dt资金领取 = new VIData.资金领取DataTable();
-            dt资金领取.Add资金领取Row(dt步骤[0].涉案财物操作步骤ID, user.用户ID, user.姓名, 0, "", DateTime.Today.AddDays(7), "刘领取", "610102199001011234", "13800000000");
-            Assert.Equal("OK", Server.SaveZiJinLingQu(dt涉案财物, dt操作, dt步骤, dt资金领取));
-            return dt操作[0].涉案财物操作ID;
+            Assert.Contains("登记成功！", RegisterFromList(new ucFundList(), "资金领取登记", propertyID, FillTaker));
+            return Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.资金领取流程)[0].涉案财物操作ID;
         }
 
         [Fact]
@@ -151,6 +151,28 @@ namespace VIMIS.Tests
                 UI.Run(() => frm.Show());
                 Assert.Equal(new[] { "无法保存资金入柜数据！错误信息为：【当前操作状态不是资金登记审批通过，不能资金入柜！】" }, UI.Run(() => UI.Click(frm, "btnOK")));
             }
+        }
+
+        [Fact]
+        public void APickupIsRegisteredFromTheStoredFunds()
+        {
+            UI.FreshDatabase("bamj");
+            AddFacility("资金保管柜");
+            int propertyID = PropertyOf(Approved(2000, "保证金", true));
+            Approved(100, "罚款", false);
+            ucFundList list = UI.OpenList(new ucFundList { Parameter1 = "资金领取登记" });
+            UI.Set(list, "tbx资金用途", "赔偿");
+            Assert.Equal(new[] { "没有找到符合查询条件的记录！" }, UI.Run(() => UI.Click(list, "btnSearch")));
+            UI.Set(list, "tbx资金用途", "");
+            UI.Click(list, "btnSearch");
+            Assert.Equal(new[] { propertyID }, UI.Rows(list).Rows.Cast<DataRow>().Select(r => (int)r["涉案财物ID"]));
+            Assert.Equal("btn资金领取登记", UI.Select(list, propertyID, "涉案财物ID"));
+            Assert.Contains("请填写领取人姓名！", UI.Through(list, "btn资金领取登记", null, "btnOK"));
+            Assert.Contains("登记成功！", UI.Through(list, "btn资金领取登记", FillTaker, "btnOK"));
+            Assert.Empty(UI.Rows(list).Rows);
+            int pickup = Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.资金领取流程)[0].涉案财物操作ID;
+            Assert.Equal("资金领取登记/待返还", State(pickup) + "/" + PropertyState(propertyID));
+            Assert.Equal(new[] { pickup }, UI.IDs(UI.OpenList(new ucFundOprList_v2())));
         }
 
         [Fact]

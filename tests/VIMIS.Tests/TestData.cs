@@ -97,6 +97,7 @@ namespace VIMIS.Tests
             p.涉案财物编号 = Server.GetPropertyNo(涉案财物类别.涉案车辆);
             p.状态 = e状态.ToString();
             p.状态时间 = p.登记时间 = now;
+            p.登记人账号ID = CommonClass.CurrentLoginUser.用户ID;
             ds.涉案财物.Add涉案财物Row(p);
             VIData.涉案车辆Row v = ds.涉案车辆.New涉案车辆Row();
             v.涉案财物ID = p.涉案财物ID; v.车牌号码 = "陕A12345"; v.车辆类别 = "小型汽车";
@@ -110,37 +111,48 @@ namespace VIMIS.Tests
             return p.涉案财物ID;
         }
 
+        /// <summary>Fills the receiver of a return in FrmEditFanHuanCheLiang.</summary>
+        public static void FillReceiver(Form f, string 领车人姓名, string 身份证号 = "610102199001011234")
+        {
+            UI.Set(f, "tbx领车人姓名", 领车人姓名);
+            UI.Set(f, "tbx领车人身份证号", 身份证号);
+            UI.Set(f, "tbx领车人联系方式", "13800000000");
+        }
+
         /// <summary>Fills FrmEditFanHuanCheLiang (new return when oprID is -1) and clicks 确认; returns the texts seen.</summary>
         public static string[] RegisterReturn(int oprID, int propertyID, string 领车人姓名, string 身份证号 = "610102199001011234")
         {
             using (FrmEditFanHuanCheLiang frm = new FrmEditFanHuanCheLiang { iOprID = oprID, iPropertyID = propertyID })
-                return UI.Confirm(frm, f =>
-                {
-                    UI.Set(f, "tbx领车人姓名", 领车人姓名);
-                    UI.Set(f, "tbx领车人身份证号", 身份证号);
-                    UI.Set(f, "tbx领车人联系方式", "13800000000");
-                });
+                return UI.Confirm(frm, f => FillReceiver(f, 领车人姓名, 身份证号));
         }
 
-        /// <summary>A return of a vehicle in the lot, registered through FrmEditFanHuanCheLiang; returns its operation ID.</summary>
+        /// <summary>
+        /// Registers on the property from the list of its 登记 menu item (ucVehicleList or ucFundList with the step as 参数1):
+        /// searches, picks its row and clicks the step's button; fill fills the form before 确认. Returns the texts seen.
+        /// </summary>
+        public static System.Collections.Generic.List<string> RegisterFromList(BaseUserControl list, string step, int propertyID, Action<Form> fill)
+        {
+            list.Parameter1 = step;
+            UI.OpenList(list);
+            UI.Click(list, "btnSearch");
+            UI.Select(list, propertyID, "涉案财物ID");
+            return UI.Through(list, "btn" + step, fill, "btnOK");
+        }
+
+        /// <summary>A return of a vehicle in the lot, registered from 登记 → 返还车辆登记; returns its operation ID.</summary>
         public static int NewReturn()
         {
             int propertyID = VehicleInLot();
-            Assert.Equal(new[] { "登记成功！" }, RegisterReturn(-1, propertyID, "刘领车"));
+            Assert.Contains("登记成功！", RegisterFromList(new ucVehicleList(), "返还车辆登记", propertyID, f => FillReceiver(f, "刘领车")));
             return Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.返还车辆流程)[0].涉案财物操作ID;
         }
 
-        /// <summary>A retrieval registered (调取登记) on a vehicle in the lot; returns the operation ID.</summary>
+        /// <summary>A retrieval (调取登记) of a vehicle in the lot, registered from 登记 → 调取车辆登记; returns the operation ID.</summary>
         public static int NewRetrieval()
         {
-            VIData.涉案财物DataTable dt涉案财物 = Server.GetPropertyByID(VehicleInLot());
-            dt涉案财物[0].状态 = 涉案财物状态.待归还.ToString();
-            VIData.涉案财物操作DataTable dt操作 = NewOpr(dt涉案财物[0].涉案财物ID, 涉案财物操作类型.调取归还流程, 涉案财物操作状态.调取登记);
-            VIData.涉案财物操作步骤DataTable dt步骤 = NewStep(dt操作, 涉案财物操作步骤.调取车辆登记);
-            VIData.调取车辆DataTable dt调取车辆 = new VIData.调取车辆DataTable();
-            dt调取车辆.Add调取车辆Row(dt步骤[0].涉案财物操作步骤ID, 1, "赵管理", 0, "", "案件复查", DateTime.Today.AddDays(7));
-            Assert.Equal("OK", Server.SaveDiaoQuCheLiang(dt涉案财物, dt操作, dt步骤, dt调取车辆));
-            return dt操作[0].涉案财物操作ID;
+            int propertyID = VehicleInLot();
+            Assert.Contains("登记成功！", RegisterFromList(new ucVehicleList(), "调取车辆登记", propertyID, f => UI.Set(f, "tbx调取事由", "案件复查")));
+            return Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.调取归还流程)[0].涉案财物操作ID;
         }
 
         /// <summary>A disposal waiting for the vehicle to leave (待处理), with its notice and disposal records.</summary>
