@@ -97,7 +97,6 @@ namespace VIMIS.Tests
             p.涉案财物编号 = Server.GetPropertyNo(涉案财物类别.涉案车辆);
             p.状态 = e状态.ToString();
             p.状态时间 = p.登记时间 = now;
-            p.登记人账号ID = CommonClass.CurrentLoginUser.用户ID;
             ds.涉案财物.Add涉案财物Row(p);
             VIData.涉案车辆Row v = ds.涉案车辆.New涉案车辆Row();
             v.涉案财物ID = p.涉案财物ID; v.车牌号码 = "陕A12345"; v.车辆类别 = "小型汽车";
