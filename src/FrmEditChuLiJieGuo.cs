@@ -113,9 +113,9 @@ namespace VIMIS
                         MessageBox.Show(sRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                // Checked against the state loaded when the form opened; a change made elsewhere
-                // since then is not seen here.
-                if (dt涉案财物操作[0].操作状态 != VIMIS.ViService.涉案财物操作状态.处理中.ToString())
+                // Checked against the state loaded when the form opened, not as a failed save
+                // below left it; a change made elsewhere since then is not seen here.
+                if (dt涉案财物操作[0]["操作状态", DataRowVersion.Original].ToString() != VIMIS.ViService.涉案财物操作状态.处理中.ToString())
                 {
                     MessageBox.Show("当前操作不是处理中状态，不能修改相关信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

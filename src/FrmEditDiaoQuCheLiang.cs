@@ -141,12 +141,12 @@ namespace VIMIS
                 if (sResult != "OK") { MessageBox.Show(sResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
                 // A row still in Added state means no operation existed for iOprID, so this is a
-                // new retrieval; only then must the vehicle be in the 已进场 state. An existing
-                // operation is instead gated on its own status.
+                // new retrieval; only then must the vehicle be in the 已进场 state, as loaded and not
+                // as a failed save left it. An existing operation is instead gated on its own status.
                 if (dt涉案财物操作[0].RowState == DataRowState.Added)
                 {
                     //新增调取，车辆须为已进场状态
-                    if (dt涉案财物[0].状态 != ViService.涉案财物状态.已进场.ToString())
+                    if (dt涉案财物[0]["状态", DataRowVersion.Original].ToString() != ViService.涉案财物状态.已进场.ToString())
                     {
                         MessageBox.Show("当前涉案车辆不是已进场状态，不能办理调取手续！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

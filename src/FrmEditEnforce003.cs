@@ -65,6 +65,8 @@ namespace VIMIS
                     return;
                 }
 
+                // Accepted, the saved row is updated by a second confirm instead of added again.
+                dr.AcceptChanges();
                 this.btnPrint.Enabled = true;
                 MessageBox.Show("登记成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -126,11 +126,11 @@ namespace VIMIS
                     return;
                 }
 
-                // A new return needs the vehicle in the lot; an existing one may be edited only
-                // while registered or after a rejection.
+                // A new return needs the vehicle in the lot (as loaded, not as a failed save left
+                // it); an existing one may be edited only while registered or after a rejection.
                 if (dt涉案财物操作[0].RowState == DataRowState.Added)
                 {
-                    if (dt涉案财物[0].状态 != 涉案财物状态.已进场.ToString())
+                    if (dt涉案财物[0]["状态", DataRowVersion.Original].ToString() != 涉案财物状态.已进场.ToString())
                     {
                         MessageBox.Show("当前涉案车辆不是已进场状态，不能办理返还手续！",
                             "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

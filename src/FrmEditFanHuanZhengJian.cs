@@ -142,10 +142,11 @@ namespace VIMIS
 
                 // Only a new operation (never saved) requires the item to be in custody; an
                 // existing one is instead gated on its own status, so a registration sent back by
-                // review can be edited again.
+                // review can be edited again. The status is read as loaded, before a failed save
+                // below changed it in memory.
                 if (dt涉案财物操作[0].RowState == DataRowState.Added)
                 {
-                    if (dt涉案财物[0].状态 != 涉案财物状态.已进场.ToString())
+                    if (dt涉案财物[0]["状态", DataRowVersion.Original].ToString() != 涉案财物状态.已进场.ToString())
                     {
                         MessageBox.Show("当前涉案证件不是已进场状态，不能办理返还手续！",
                             "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -125,7 +125,8 @@ namespace VIMIS
                     return;
                 }
 
-                if (dt涉案财物操作[0].操作状态 != 涉案财物操作状态.已调取.ToString())
+                // The task's status as loaded: a failed save below leaves it changed in memory.
+                if (dt涉案财物操作[0]["操作状态", DataRowVersion.Original].ToString() != 涉案财物操作状态.已调取.ToString())
                 {
                     MessageBox.Show("当前任务不是已调取状态，不能登记车辆归还信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

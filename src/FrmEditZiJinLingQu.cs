@@ -119,12 +119,12 @@ namespace VIMIS
                     return;
                 }
 
-                // A new operation may only start when the money is in the entered state. An
-                // existing operation may only be edited while it is registered or its approval was
-                // rejected.
+                // A new operation may only start when the money is in the entered state, as loaded
+                // and not as a failed save left it. An existing operation may only be edited while
+                // it is registered or its approval was rejected.
                 if (dt涉案财物操作[0].RowState == System.Data.DataRowState.Added)
                 {
-                    if (dt涉案财物[0].状态 != ViService.涉案财物状态.已进场.ToString())
+                    if (dt涉案财物[0]["状态", System.Data.DataRowVersion.Original].ToString() != ViService.涉案财物状态.已进场.ToString())
                     {
                         MessageBox.Show("当前涉案资金不是已进场状态，不能办理返还手续！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

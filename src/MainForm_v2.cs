@@ -257,7 +257,7 @@ namespace VIMIS
         {
             //保持网络连接同时更新登录时间 
             CommonClass._BnsSysAdmin.TestConn();
-            lbl登录时间.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            lbl登录时间.Text = "登录时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
         }
 
         private void pic_Close_Click(object sender, EventArgs e)
@@ -378,7 +378,9 @@ namespace VIMIS
                         Assembly uasm = System.Reflection.Assembly.GetAssembly(uclass);
                         BaseUserControl userCtrl = (BaseUserControl)uasm.CreateInstance(dr.类名);
                         userCtrl.Parameter1 = dr.参数1;
-                        // Only one module is hosted at a time.
+                        // Only one module is hosted at a time; the one it replaces is disposed.
+                        foreach (Control old in panel1.Controls.Cast<Control>().ToArray())
+                            old.Dispose();
                         panel1.Controls.Clear();
                         userCtrl.Left = 4;
                         userCtrl.Top = 6;
@@ -400,6 +402,7 @@ namespace VIMIS
                         frmFunc.Text = dr.显示文本;
                         // ShowDialog blocks the main window until the module form closes.
                         frmFunc.ShowDialog();
+                        frmFunc.Dispose();
                         break;
                     case "WebSite": //如果“类型”为“网站”，则
 

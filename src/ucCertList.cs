@@ -203,6 +203,7 @@ namespace VIMIS
             // The dialog loads the record itself from the ID. Only the key is passed.
             dlgView.iPropertyID = Convert.ToInt32(selDateRow["涉案财物ID"]);
             dlgView.ShowDialog();
+            dlgView.Dispose();
         }
 
         private void btn返还证件登记_Click(object sender, EventArgs e)
@@ -226,6 +227,7 @@ namespace VIMIS
                 selDateRow.Delete();
                 dt.AcceptChanges();
             }
+            dlgReg.Dispose();
         }
 
         protected override void Dispose(bool disposing)

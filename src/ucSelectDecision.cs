@@ -146,8 +146,8 @@ namespace VIMIS
         }
 
         /// <summary>
-        /// The last handler to run sets tbx缴款银行.Enabled, so the order of calls decides whether the
-        /// bank box is enabled.
+        /// The bank box follows the fine only while bank payment is chosen, as the bank handler
+        /// sets it.
         /// </summary>
         private void cbx罚款_CheckedChanged(object sender, EventArgs e)
         {
@@ -162,7 +162,7 @@ namespace VIMIS
             this.tbx罚款金额.Enabled = this.cbx罚款.Checked;
             this.cbx当场缴纳罚款.Enabled = this.cbx罚款.Checked;
             this.cbx银行缴纳罚款.Enabled = this.cbx罚款.Checked;
-            this.tbx缴款银行.Enabled = this.cbx罚款.Checked;
+            this.tbx缴款银行.Enabled = this.cbx罚款.Checked && this.cbx银行缴纳罚款.Checked;
         }
 
         /// <summary>

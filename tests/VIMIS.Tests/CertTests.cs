@@ -228,6 +228,12 @@ namespace VIMIS.Tests
             UI.Run(() => frm.Show());
             Assert.Equal(new[] { "当前操作不是返还证件登记或返还证件审批未通过状态，不能修改相关信息！" }, UI.Run(() => UI.Click(frm, "btnOK")));
             frm.Close();
+
+            int again = Seized("610102199001019999", "0000003");
+            Approved(again);
+            IntoCabinet(again, "A-02", 9);
+            Assert.Equal(new[] { "登记成功！" }, ConfirmedAfterAFailedSave(new FrmEditFanHuanZhengJian { iPropertyID = PropertyOf(again) }, FillReturn, "返还证件"));
+            Assert.Equal("返还证件登记", ((VIData.涉案财物操作Row)Assert.Single(Server.GetOprsByPropertyIDAndOprType(PropertyOf(again), 涉案财物操作类型.返还证件流程))).操作状态);
         }
 
         [Fact]

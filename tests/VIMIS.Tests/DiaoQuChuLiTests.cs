@@ -78,7 +78,7 @@ namespace VIMIS.Tests
             int id = NewRetrieval();
             SetState(id, 涉案财物操作状态.已调取);
             FrmEditGuiHuanCheLiang frm = new FrmEditGuiHuanCheLiang { iOprID = id };
-            Assert.Equal(new[] { "登记成功！" }, UI.Confirm(frm, f => ((ComboBox)UI.Find(f, "cbb执法人员2")).SelectedValue = 7));
+            Assert.Equal(new[] { "登记成功！" }, ConfirmedAfterAFailedSave(frm, f => ((ComboBox)UI.Find(f, "cbb执法人员2")).SelectedValue = 7, "归还车辆"));
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("归还登记", State(id));
             int stepID = Server.GetOprStepsByOprIDAndStepType(id, 涉案财物操作步骤.归还车辆登记)[0].涉案财物操作步骤ID;

@@ -59,6 +59,10 @@ namespace VIMIS.Tests
             Assert.Equal(new[] { "登记成功！" }, RegisterReturn(opr.涉案财物操作ID, -1, "张小三"));
             Assert.Equal("张小三", Receiver(opr.涉案财物操作ID).领车人姓名);
             Assert.Equal(opr.操作流水号, ReturnOf(propertyID).操作流水号);
+
+            int again = VehicleInLot();
+            Assert.Equal(new[] { "登记成功！" }, ConfirmedAfterAFailedSave(new FrmEditFanHuanCheLiang { iPropertyID = again }, f => FillReceiver(f, "王五"), "返还车辆"));
+            Assert.Equal("王五", Receiver(ReturnOf(again).涉案财物操作ID).领车人姓名);
         }
 
         [Fact]

@@ -56,9 +56,11 @@ namespace VIMIS.Tests
         public void AFundIsRegisteredFromTheMenuAndEditedFromTheList()
         {
             MainForm_v2 main = UI.OpenMainForm("bamj");
+            Control start = UI.Get<Panel>(main, "panel1").Controls[0];
             Assert.Equal(new[] { "涉案资金登记" }, UI.Run(() => UI.Menu(main, "22", "2203"), (f, text) => DialogResult.Cancel));
             UI.Run(() => UI.Menu(main, "24", "2401"));
             Assert.IsType<ucFundOprList_v2>(UI.Get<Panel>(main, "panel1").Controls[0]);
+            Assert.True(start.IsDisposed);
             main.Close();
 
             int id = Register(1234.5m, "交通事故赔偿保证金");
@@ -173,6 +175,10 @@ namespace VIMIS.Tests
             int pickup = Server.GetOprsByPropertyIDAndOprType(propertyID, 涉案财物操作类型.资金领取流程)[0].涉案财物操作ID;
             Assert.Equal("资金领取登记/待返还", State(pickup) + "/" + PropertyState(propertyID));
             Assert.Equal(new[] { pickup }, UI.IDs(UI.OpenList(new ucFundOprList_v2())));
+
+            int again = PropertyOf(Approved(500, "赔偿", true));
+            Assert.Equal(new[] { "登记成功！" }, ConfirmedAfterAFailedSave(new FrmEditZiJinLingQu { iPropertyID = again }, FillTaker, "资金领取"));
+            Assert.Equal("资金领取登记/待返还", ((VIData.涉案财物操作Row)Assert.Single(Server.GetOprsByPropertyIDAndOprType(again, 涉案财物操作类型.资金领取流程))).操作状态 + "/" + PropertyState(again));
         }
 
         [Fact]

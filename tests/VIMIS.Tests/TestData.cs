@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using VIMIS.ViService;
 using Xunit;
@@ -26,6 +27,20 @@ namespace VIMIS.Tests
         public static void SetState(int oprID, 涉案财物操作状态 e状态)
         {
             Assert.Equal("OK", ServerDb.Execute(new object[] { "UPDATE 涉案财物操作 SET 操作状态 = @状态 WHERE 涉案财物操作ID = @ID", "@状态", e状态.ToString(), "@ID", oprID }));
+        }
+
+        /// <summary>
+        /// Shows the form, fills it and clicks 确认 while the server stand-in refuses new rows of the table, as a failing
+        /// save does; then clicks 确认 once more after it takes them again, and returns the texts that click shows.
+        /// </summary>
+        public static string[] ConfirmedAfterAFailedSave(Form frm, Action<Form> fill, string table)
+        {
+            UI.Run(() => frm.Show());
+            fill?.Invoke(frm);
+            Assert.Equal("OK", ServerDb.Execute(new object[] { "CREATE TRIGGER 拒绝 BEFORE INSERT ON [" + table + "] BEGIN SELECT RAISE(ABORT, '服务器忙'); END" }));
+            Assert.StartsWith("无法保存", UI.Run(() => UI.Click(frm, "btnOK")).Single());
+            Assert.Equal("OK", ServerDb.Execute(new object[] { "DROP TRIGGER 拒绝" }));
+            return UI.Run(() => UI.Click(frm, "btnOK")).ToArray();
         }
 
         /// <summary>Storage place 1 of organ 1, saved and in the session's list as 保管场所管理 leaves a new one.</summary>
