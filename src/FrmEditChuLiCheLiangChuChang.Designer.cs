@@ -112,7 +112,7 @@ namespace VIMIS
             this.Name = "FrmEditChuLiCheLiangChuChang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "处理车辆出场登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditChuLiCheLiangChuChang_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditChuLiJieGuo_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

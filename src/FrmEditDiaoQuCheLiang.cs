@@ -31,7 +31,7 @@ namespace VIMIS
 
         #region 窗体对象事件处理函数
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditDiaoQuCheLiang_Load(object sender, EventArgs e)
         {
             // 初始化窗体
             InitControls();
@@ -362,7 +362,7 @@ namespace VIMIS
             this.Name = "FrmEditDiaoQuCheLiang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆调取登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditDiaoQuCheLiang_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -123,7 +123,7 @@ namespace VIMIS
             this.Name = "FrmEditDiaoQuCheLiangChuChang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "调取车辆出场登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditDiaoQuCheLiangChuChang_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -20,7 +20,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditDiaoQuCheLiangShenPi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

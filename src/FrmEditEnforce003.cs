@@ -13,7 +13,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditEnforce003_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -27,7 +27,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanCheLiang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

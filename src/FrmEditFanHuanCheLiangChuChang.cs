@@ -30,7 +30,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanCheLiangChuChang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();
@@ -396,7 +396,7 @@ namespace VIMIS
             this.Name = "FrmEditFanHuanCheLiangChuChang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆出场登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditFanHuanCheLiangChuChang_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -197,7 +197,7 @@ namespace VIMIS
             this.Name = "FrmEditFanHuanCheLiangShenPi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "返还车辆审批";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditFanHuanCheLiangShenPi_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

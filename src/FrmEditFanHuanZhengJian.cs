@@ -28,7 +28,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJian_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

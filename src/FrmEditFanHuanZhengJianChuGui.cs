@@ -20,7 +20,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJianChuGui_Load(object sender, EventArgs e)
         {
             // The controls are initialised before ShowData fills them.
             InitControls();

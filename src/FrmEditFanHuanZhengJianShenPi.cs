@@ -19,7 +19,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJianShenPi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -23,7 +23,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditGuiHuanCheLiang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -18,7 +18,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouYaZhengJianRuGui_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -24,7 +24,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouZhengDengJi_Load(object sender, EventArgs e)
         {
             InitControls();
 

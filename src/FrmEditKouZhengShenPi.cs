@@ -44,7 +44,7 @@ namespace VIMIS
         /// The designer wires this handler to Load under this name, so a rename must change both
         /// places.
         /// </summary>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouZhengShenPi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

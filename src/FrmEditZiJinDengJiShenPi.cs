@@ -13,7 +13,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditZiJinDengJiShenPi_Load(object sender, EventArgs e)
         {
             ucShowMultiAttachments1.InitControls();
             ucShowOpinions1.InitControls();

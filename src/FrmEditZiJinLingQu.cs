@@ -19,7 +19,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditZiJinLingQu_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

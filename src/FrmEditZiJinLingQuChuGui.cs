@@ -13,7 +13,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditZiJinLingQuChuGui_Load(object sender, EventArgs e)
         {
             ucEditZiJinLingQu1.InitControls();
             ucShowMultiAttachments1.InitControls();

@@ -12,7 +12,7 @@ namespace VIMIS
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmShowFund_Load(object sender, EventArgs e)
         {
             ucShowFund1.ShowData(CommonClass._BnsVIData.GetPropertyByID(iPropertyID), CommonClass._BnsVIData.GetFundByID(iPropertyID));
         }
