@@ -28,7 +28,7 @@ namespace VIMIS
         private GroupBox groupBox2;
         private DataGridView dgvList;
         private baseTextBox tbx驾驶证号;
-        private Label lbl课程;
+        private Label lbl驾驶证号;
         private ToolStrip toolStrip1;
         private ToolStripButton btnView;
         private Label label3;
@@ -247,7 +247,7 @@ namespace VIMIS
             this.groupBox1 = new GroupBox();
             this.btnSearch = new baseButton();
             this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.lbl课程 = new Label();
+            this.lbl驾驶证号 = new Label();
             this.tbx驾驶证号 = new baseTextBox();
             this.tbx档案编号 = new baseTextBox();
             this.label1 = new Label();
@@ -313,7 +313,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl驾驶证号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx驾驶证号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx档案编号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
@@ -330,16 +330,16 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl驾驶证号
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = DockStyle.Fill;
-            this.lbl课程.Location = new Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "驾驶证号：";
-            this.lbl课程.TextAlign = ContentAlignment.MiddleRight;
+            this.lbl驾驶证号.AutoSize = true;
+            this.lbl驾驶证号.Dock = DockStyle.Fill;
+            this.lbl驾驶证号.Location = new Point(3, 33);
+            this.lbl驾驶证号.Name = "lbl驾驶证号";
+            this.lbl驾驶证号.Size = new Size(108, 33);
+            this.lbl驾驶证号.TabIndex = 0;
+            this.lbl驾驶证号.Text = "驾驶证号：";
+            this.lbl驾驶证号.TextAlign = ContentAlignment.MiddleRight;
             // 
             // tbx驾驶证号
             // 

@@ -34,7 +34,7 @@ namespace VIMIS
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new Common.baseButton();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lbl课程 = new System.Windows.Forms.Label();
+            this.lbl驾驶证号 = new System.Windows.Forms.Label();
             this.tbx驾驶证号 = new Common.baseTextBox();
             this.tbx档案编号 = new Common.baseTextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -111,7 +111,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl驾驶证号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx驾驶证号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx档案编号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
@@ -128,16 +128,16 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new System.Drawing.Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl驾驶证号
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl课程.Location = new System.Drawing.Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new System.Drawing.Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "驾驶证号：";
-            this.lbl课程.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl驾驶证号.AutoSize = true;
+            this.lbl驾驶证号.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl驾驶证号.Location = new System.Drawing.Point(3, 33);
+            this.lbl驾驶证号.Name = "lbl驾驶证号";
+            this.lbl驾驶证号.Size = new System.Drawing.Size(108, 33);
+            this.lbl驾驶证号.TabIndex = 0;
+            this.lbl驾驶证号.Text = "驾驶证号：";
+            this.lbl驾驶证号.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶证号
             // 
@@ -344,7 +344,7 @@ namespace VIMIS
             this.btn证件入柜.Size = new System.Drawing.Size(110, 36);
             this.btn证件入柜.Text = "证件入柜";
             this.btn证件入柜.Visible = false;
-            this.btn证件入柜.Click += new System.EventHandler(this.btn证件进场_Click);
+            this.btn证件入柜.Click += new System.EventHandler(this.btn证件入柜_Click);
             // 
             // btn证件出柜
             // 
@@ -354,7 +354,7 @@ namespace VIMIS
             this.btn证件出柜.Size = new System.Drawing.Size(110, 36);
             this.btn证件出柜.Text = "证件出柜";
             this.btn证件出柜.Visible = false;
-            this.btn证件出柜.Click += new System.EventHandler(this.btn证件出场_Click);
+            this.btn证件出柜.Click += new System.EventHandler(this.btn证件出柜_Click);
             // 
             // btnView
             // 
@@ -530,7 +530,7 @@ namespace VIMIS
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.DataGridView dgvList;
         private Common.baseTextBox tbx驾驶证号;
-        private System.Windows.Forms.Label lbl课程;
+        private System.Windows.Forms.Label lbl驾驶证号;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnView;
         private System.Windows.Forms.Label label3;

@@ -265,7 +265,7 @@ namespace VIMIS
         /// This handler is wired to the 证件入柜 button. Only tasks of the 扣留证件流程 type are handled; any
         /// other type only shows a message.
         /// </summary>
-        private void btn证件进场_Click(object sender, EventArgs e)
+        private void btn证件入柜_Click(object sender, EventArgs e)
         {
             if (dgvList.SelectedRows.Count == 0)
             {
@@ -386,7 +386,7 @@ namespace VIMIS
         /// This handler is wired to the 证件出柜 button and only handles the 返还证件流程 type. The full
         /// search is re-run after the dialog closes.
         /// </summary>
-        private void btn证件出场_Click(object sender, EventArgs e)
+        private void btn证件出柜_Click(object sender, EventArgs e)
         {
             if (dgvList.SelectedRows.Count == 0)
             {

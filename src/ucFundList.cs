@@ -25,7 +25,7 @@ namespace VIMIS
         private TableLayoutPanel tableLayoutPanel1;
         private GroupBox groupBox2;
         private DataGridView dgvList;
-        private Label lbl课程;
+        private Label lbl资金数额;
         private Label label1;
         private Label label3;
         private Label label4;
@@ -156,7 +156,7 @@ namespace VIMIS
             this.groupBox1 = new GroupBox();
             this.btnSearch = new baseButton();
             this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.lbl课程 = new Label();
+            this.lbl资金数额 = new Label();
             this.label1 = new Label();
             this.label3 = new Label();
             this.label4 = new Label();
@@ -218,7 +218,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl资金数额, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx资金用途, 3, 0);
             this.tableLayoutPanel1.Controls.Add(this.nud资金数额, 1, 1);
@@ -234,14 +234,14 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new Size(685, 66);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl资金数额
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = DockStyle.Fill;
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "资金数额：";
-            this.lbl课程.TextAlign = ContentAlignment.MiddleRight;
+            this.lbl资金数额.AutoSize = true;
+            this.lbl资金数额.Dock = DockStyle.Fill;
+            this.lbl资金数额.Name = "lbl资金数额";
+            this.lbl资金数额.TabIndex = 0;
+            this.lbl资金数额.Text = "资金数额：";
+            this.lbl资金数额.TextAlign = ContentAlignment.MiddleRight;
             // 
             // label1
             // 

@@ -34,7 +34,7 @@ namespace VIMIS
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new Common.baseButton();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lbl课程 = new System.Windows.Forms.Label();
+            this.lbl资金数额 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -110,7 +110,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl资金数额, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
             this.tableLayoutPanel1.Controls.Add(this.label3, 2, 0);
             this.tableLayoutPanel1.Controls.Add(this.label4, 0, 0);
@@ -127,16 +127,16 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new System.Drawing.Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl资金数额
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl课程.Location = new System.Drawing.Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new System.Drawing.Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "资金数额：";
-            this.lbl课程.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl资金数额.AutoSize = true;
+            this.lbl资金数额.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl资金数额.Location = new System.Drawing.Point(3, 33);
+            this.lbl资金数额.Name = "lbl资金数额";
+            this.lbl资金数额.Size = new System.Drawing.Size(108, 33);
+            this.lbl资金数额.TabIndex = 0;
+            this.lbl资金数额.Text = "资金数额：";
+            this.lbl资金数额.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // label1
             // 
@@ -348,7 +348,7 @@ namespace VIMIS
             this.btn资金入柜.Size = new System.Drawing.Size(110, 36);
             this.btn资金入柜.Text = "资金入柜";
             this.btn资金入柜.Visible = false;
-            this.btn资金入柜.Click += new System.EventHandler(this.btn资金进场_Click);
+            this.btn资金入柜.Click += new System.EventHandler(this.btn资金入柜_Click);
             // 
             // btn资金出柜
             // 
@@ -358,7 +358,7 @@ namespace VIMIS
             this.btn资金出柜.Size = new System.Drawing.Size(110, 36);
             this.btn资金出柜.Text = "资金出柜";
             this.btn资金出柜.Visible = false;
-            this.btn资金出柜.Click += new System.EventHandler(this.btn资金出场_Click);
+            this.btn资金出柜.Click += new System.EventHandler(this.btn资金出柜_Click);
             // 
             // btnView
             // 
@@ -511,7 +511,7 @@ namespace VIMIS
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.DataGridView dgvList;
-        private System.Windows.Forms.Label lbl课程;
+        private System.Windows.Forms.Label lbl资金数额;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnView;
         private System.Windows.Forms.Label label3;

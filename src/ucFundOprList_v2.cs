@@ -250,7 +250,7 @@ namespace VIMIS
             btnSearch_Click(null, null);
         }
 
-        private void btn资金进场_Click(object sender, EventArgs e)
+        private void btn资金入柜_Click(object sender, EventArgs e)
         {
             if (dgvList.SelectedRows.Count == 0)
             {
@@ -369,7 +369,7 @@ namespace VIMIS
             }
         }
 
-        private void btn资金出场_Click(object sender, EventArgs e)
+        private void btn资金出柜_Click(object sender, EventArgs e)
         {
             if (dgvList.SelectedRows.Count == 0)
             {

@@ -25,7 +25,7 @@ namespace VIMIS
         private TableLayoutPanel tableLayoutPanel1;
         private GroupBox groupBox2;
         private DataGridView dgvList;
-        private Label lbl课程;
+        private Label lbl发动机号;
         private baseTextBox tbx发动机号;
         private baseTextBox tbx车架号;
         private Label label1;
@@ -171,7 +171,7 @@ namespace VIMIS
             this.groupBox1 = new GroupBox();
             this.btnSearch = new baseButton();
             this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.lbl课程 = new Label();
+            this.lbl发动机号 = new Label();
             this.tbx发动机号 = new baseTextBox();
             this.tbx车架号 = new baseTextBox();
             this.label1 = new Label();
@@ -239,7 +239,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl发动机号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx发动机号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx车架号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
@@ -258,14 +258,14 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl发动机号
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = DockStyle.Fill;
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "发动机号：";
-            this.lbl课程.TextAlign = ContentAlignment.MiddleRight;
+            this.lbl发动机号.AutoSize = true;
+            this.lbl发动机号.Dock = DockStyle.Fill;
+            this.lbl发动机号.Name = "lbl发动机号";
+            this.lbl发动机号.TabIndex = 0;
+            this.lbl发动机号.Text = "发动机号：";
+            this.lbl发动机号.TextAlign = ContentAlignment.MiddleRight;
             // 
             // tbx发动机号
             // 

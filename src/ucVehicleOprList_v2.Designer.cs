@@ -23,7 +23,7 @@ namespace VIMIS
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new Common.baseButton();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lbl课程 = new System.Windows.Forms.Label();
+            this.lbl发动机号 = new System.Windows.Forms.Label();
             this.tbx发动机号 = new Common.baseTextBox();
             this.tbx车架号 = new Common.baseTextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -110,7 +110,7 @@ namespace VIMIS
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl发动机号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx发动机号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx车架号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
@@ -129,16 +129,16 @@ namespace VIMIS
             this.tableLayoutPanel1.Size = new System.Drawing.Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
-            // lbl课程
+            // lbl发动机号
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl课程.Location = new System.Drawing.Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new System.Drawing.Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "发动机号：";
-            this.lbl课程.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl发动机号.AutoSize = true;
+            this.lbl发动机号.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl发动机号.Location = new System.Drawing.Point(3, 33);
+            this.lbl发动机号.Name = "lbl发动机号";
+            this.lbl发动机号.Size = new System.Drawing.Size(108, 33);
+            this.lbl发动机号.TabIndex = 0;
+            this.lbl发动机号.Text = "发动机号：";
+            this.lbl发动机号.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx发动机号
             // 
@@ -636,7 +636,7 @@ namespace VIMIS
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.DataGridView dgvList;
         private Common.baseTextBox tbx发动机号;
-        private System.Windows.Forms.Label lbl课程;
+        private System.Windows.Forms.Label lbl发动机号;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnView;
         private System.Windows.Forms.Label label2;
