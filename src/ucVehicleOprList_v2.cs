@@ -108,7 +108,7 @@ namespace VIMIS
             btn删除扣车登记.Visible = false;
             btn扣车报领导审批.Visible = false;
             btn扣车审批.Visible = false;
-            btn修改返还车辆.Visible = false; ;
+            btn修改返还车辆.Visible = false;
             btn删除返还车辆.Visible = false;
             btn返还车辆报领导审批.Visible = false;
             btn返还车辆审批.Visible = false;

@@ -70,8 +70,7 @@ namespace VIMIS.SysAdminService
         /// <summary>单位公章（图片类别"公章"，所属单位ID）或执法人员手写签名（"签名"，所属用户ID）</summary>
         public byte[] GetPicture(string 图片类别, int 所属ID)
         {
-            object o = ServerDb.Scalar("SELECT 图片 FROM 签章图片 WHERE 图片类别 = @类别 AND 所属ID = @ID", "@类别", 图片类别, "@ID", 所属ID);
-            return o as byte[];
+            return ServerDb.Scalar("SELECT 图片 FROM 签章图片 WHERE 图片类别 = @类别 AND 所属ID = @ID", "@类别", 图片类别, "@ID", 所属ID) as byte[];
         }
     }
 }

@@ -190,7 +190,7 @@ namespace VIMIS.Tests
             ucFundOprList_v2 list = UI.OpenList(new ucFundOprList_v2(), "bamj");
             UI.Select(list, pickup);
             Assert.Contains("登记成功！", UI.Through(list, "btn修改资金领取", f => UI.Set(f, "tbx领取人联系方式", "13900000000"), "btnOK"));
-            Assert.Equal("13900000000", (string)Server.GetZiJinLingQuByID(Server.GetOprStepsByOprIDAndStepType(pickup, 涉案财物操作步骤.资金领取登记)[0].涉案财物操作步骤ID)[0].领取人联系方式);
+            Assert.Equal("13900000000", Server.GetZiJinLingQuByID(Server.GetOprStepsByOprIDAndStepType(pickup, 涉案财物操作步骤.资金领取登记)[0].涉案财物操作步骤ID)[0].领取人联系方式);
             UI.Through(list, "btn资金领取报领导审批");
             Assert.Equal(涉案财物操作状态.资金领取待审批.ToString(), State(pickup));
 
