@@ -129,27 +129,27 @@ namespace VIMIS
             strPrintData[19] = dr.违法行为名称;
             strPrintData[20] = dr.违法行为代码;
 
-            //处罚决定
-            String[] str处罚决定 = dr.处罚依据.Split('$');
-            strPrintData[21] = Convert.ToBoolean(str处罚决定[0]) ? "☑" : "☒"; //处罚依据A
-            strPrintData[22] = str处罚决定[1];
-            strPrintData[23] = str处罚决定[2];
-            strPrintData[24] = str处罚决定[3];
+            //处罚依据
+            String[] str处罚依据 = dr.处罚依据.Split('$');
+            strPrintData[21] = Convert.ToBoolean(str处罚依据[0]) ? "☑" : "☒"; //处罚依据A
+            strPrintData[22] = str处罚依据[1];
+            strPrintData[23] = str处罚依据[2];
+            strPrintData[24] = str处罚依据[3];
 
-            strPrintData[25] = Convert.ToBoolean(str处罚决定[4]) ? "☑" : "☒"; //处罚依据B
-            strPrintData[26] = str处罚决定[5];
-            strPrintData[27] = str处罚决定[6];
-            strPrintData[28] = str处罚决定[7];
+            strPrintData[25] = Convert.ToBoolean(str处罚依据[4]) ? "☑" : "☒"; //处罚依据B
+            strPrintData[26] = str处罚依据[5];
+            strPrintData[27] = str处罚依据[6];
+            strPrintData[28] = str处罚依据[7];
 
-            strPrintData[29] = Convert.ToBoolean(str处罚决定[8]) ? "☑" : "☒"; //处罚依据C
-            strPrintData[30] = str处罚决定[9];
-            strPrintData[31] = str处罚决定[10];
-            strPrintData[32] = str处罚决定[11];
+            strPrintData[29] = Convert.ToBoolean(str处罚依据[8]) ? "☑" : "☒"; //处罚依据C
+            strPrintData[30] = str处罚依据[9];
+            strPrintData[31] = str处罚依据[10];
+            strPrintData[32] = str处罚依据[11];
 
-            strPrintData[33] = Convert.ToBoolean(str处罚决定[12]) ? "☑" : "☒"; //处罚依据D
-            strPrintData[34] = str处罚决定[13];
-            strPrintData[35] = str处罚决定[14];
-            strPrintData[36] = str处罚决定[15];
+            strPrintData[33] = Convert.ToBoolean(str处罚依据[12]) ? "☑" : "☒"; //处罚依据D
+            strPrintData[34] = str处罚依据[13];
+            strPrintData[35] = str处罚依据[14];
+            strPrintData[36] = str处罚依据[15];
 
             strPrintData[37] = dr.接受处理机关;
             strPrintData[38] = CommonClass.Date2String(dr.日期);

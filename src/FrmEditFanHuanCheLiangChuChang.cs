@@ -76,7 +76,7 @@ namespace VIMIS
             dt车辆进出场 = new 车辆进出场DataTable();
             车辆进出场Row dr = dt车辆进出场.New车辆进出场Row();
             dr.涉案财物操作步骤ID = 0;
-            dr.里程表读数 = (decimal)0;
+            dr.里程表读数 = 0;
             dr.车辆外观 = "";
             dr.车内物品 = "";
             dr.车上货物 = "";
@@ -102,9 +102,9 @@ namespace VIMIS
                 }
                 
                 //涉案财物
-                涉案财物DataTable dt1 = CommonClass._BnsVIData.GetPropertyByID(dt涉案财物操作[0].涉案财物ID);
+                涉案财物DataTable dt物品 = CommonClass._BnsVIData.GetPropertyByID(dt涉案财物操作[0].涉案财物ID);
 
-                if (dt1.Count == 0)
+                if (dt物品.Count == 0)
                 {
                     MessageBox.Show("数据异常：没有找到涉案财物信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -113,10 +113,10 @@ namespace VIMIS
                 // One timestamp is shared by the property status, the operation and the new step
                 // so all three records match.
                 DateTime dtm = DateTime.Now;
-                dt1[0].状态 = 涉案财物状态.已返还.ToString();
-                dt1[0].状态时间 = dtm;
+                dt物品[0].状态 = 涉案财物状态.已返还.ToString();
+                dt物品[0].状态时间 = dtm;
 
-                //3.2 填充涉案财物操作表的相关字段，覆盖操作状态和时间及操作员等信息
+                //填充涉案财物操作表的相关字段，覆盖操作状态和时间及操作员等信息
                 dt涉案财物操作[0].操作状态 = 涉案财物操作状态.已返还.ToString();
                 dt涉案财物操作[0].操作时间 = dtm;
                 dt涉案财物操作[0].操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
@@ -126,34 +126,34 @@ namespace VIMIS
                 dt涉案财物操作[0].操作员单位ID = CommonClass.CurrentLoginUser.执法机构ID;
                 dt涉案财物操作[0].操作员单位名称 = CommonClass.CurrentOrgan.执法机构名称;
 
-                //3.3 建立<OprationStep>表记录
-                涉案财物操作步骤DataTable dt2 = new 涉案财物操作步骤DataTable();
-                涉案财物操作步骤Row dr3 = dt2.New涉案财物操作步骤Row();
+                //建立涉案财物操作步骤表记录
+                涉案财物操作步骤DataTable dt涉案财物操作步骤 = new 涉案财物操作步骤DataTable();
+                涉案财物操作步骤Row 车辆出场步骤 = dt涉案财物操作步骤.New涉案财物操作步骤Row();
                 // A fresh ID is taken from the counter for every save attempt, so a failed save
                 // still consumes a counter value.
-                dr3.涉案财物操作步骤ID = CommonClass._BnsSysAdmin.GetCounter("涉案财物操作步骤");
-                dr3.涉案财物操作ID = dt涉案财物操作[0].涉案财物操作ID;
-                dr3.操作名称 = 涉案财物操作步骤.车辆出场.ToString();
+                车辆出场步骤.涉案财物操作步骤ID = CommonClass._BnsSysAdmin.GetCounter("涉案财物操作步骤");
+                车辆出场步骤.涉案财物操作ID = dt涉案财物操作[0].涉案财物操作ID;
+                车辆出场步骤.操作名称 = 涉案财物操作步骤.车辆出场.ToString();
                 // The step copies status and operator fields from the operation row just filled
                 // in, so the operation must be updated first.
-                dr3.操作状态 = dt涉案财物操作[0].操作状态;
-                dr3.操作时间 = dtm;
-                dr3.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
-                dr3.操作员姓名 = dt涉案财物操作[0].操作员姓名;
-                dr3.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
-                dr3.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
-                dr3.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
-                dr3.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
-                dr3.备注 = "";
-                dt2.Add涉案财物操作步骤Row(dr3);
+                车辆出场步骤.操作状态 = dt涉案财物操作[0].操作状态;
+                车辆出场步骤.操作时间 = dtm;
+                车辆出场步骤.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
+                车辆出场步骤.操作员姓名 = dt涉案财物操作[0].操作员姓名;
+                车辆出场步骤.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
+                车辆出场步骤.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
+                车辆出场步骤.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
+                车辆出场步骤.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
+                车辆出场步骤.备注 = "";
+                dt涉案财物操作步骤.Add涉案财物操作步骤Row(车辆出场步骤);
 
                 // Links the exit record to the new step; this must run before the save or the row
                 // keeps the placeholder ID 0.
-                dt车辆进出场[0].涉案财物操作步骤ID = dr3.涉案财物操作步骤ID;
+                dt车辆进出场[0].涉案财物操作步骤ID = 车辆出场步骤.涉案财物操作步骤ID;
 
                 // All four tables are handed over in one call; the return string is "OK" on
                 // success and an error text otherwise.
-                info = CommonClass._BnsVIData.SaveCheLiangJinChuChang(dt1, dt涉案财物操作, dt2, dt车辆进出场);
+                info = CommonClass._BnsVIData.SaveCheLiangJinChuChang(dt物品, dt涉案财物操作, dt涉案财物操作步骤, dt车辆进出场);
                 if (info != "OK")
                 {
                     MessageBox.Show("无法保存车辆进出场数据！错误信息为：【" + info + "】",
@@ -196,23 +196,23 @@ namespace VIMIS
             int iLen = 16;
             string[] content = new string[iLen];
 
-            涉案财物操作DataTable dt涉案财物操作1 = CommonClass._BnsVIData.GetOprByID(iOprID);
-            涉案车辆DataTable dt涉案车辆 = CommonClass._BnsVIData.GetVehicleByID(dt涉案财物操作1[0].涉案财物ID);
+            涉案财物操作DataTable dtOpr = CommonClass._BnsVIData.GetOprByID(iOprID);
+            涉案车辆DataTable dt涉案车辆 = CommonClass._BnsVIData.GetVehicleByID(dtOpr[0].涉案财物ID);
 
             // The driver, detention date, violation and reason come from the first
             // impoundment-registration step of the property's first detention operation.
-            涉案财物操作DataTable dt3 = CommonClass._BnsVIData.GetOprsByPropertyIDAndOprType(
-                dt涉案财物操作1[0].涉案财物ID, 涉案财物操作类型.扣留车辆流程);
-            涉案财物操作步骤DataTable dt扣车登记1 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(
-                dt3[0].涉案财物操作ID, 涉案财物操作步骤.扣车登记);
-            扣车登记DataTable dt扣车登记 = CommonClass._BnsVIData.GetKouCheDengJiByID(dt扣车登记1[0].涉案财物操作步骤ID);
+            涉案财物操作DataTable dt扣留车辆操作 = CommonClass._BnsVIData.GetOprsByPropertyIDAndOprType(
+                dtOpr[0].涉案财物ID, 涉案财物操作类型.扣留车辆流程);
+            涉案财物操作步骤DataTable dt扣车登记步骤 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(
+                dt扣留车辆操作[0].涉案财物操作ID, 涉案财物操作步骤.扣车登记);
+            扣车登记DataTable dt扣车登记 = CommonClass._BnsVIData.GetKouCheDengJiByID(dt扣车登记步骤[0].涉案财物操作步骤ID);
 
 
             涉案财物操作步骤DataTable dt审批 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(
-                dt涉案财物操作1[0].涉案财物操作ID, 涉案财物操作步骤.返还车辆审批);
+                dtOpr[0].涉案财物操作ID, 涉案财物操作步骤.返还车辆审批);
 
-            content[0] = dt涉案财物操作1[0].操作员单位名称;
-            content[1] = dt涉案财物操作1[0].操作流水号;
+            content[0] = dtOpr[0].操作员单位名称;
+            content[1] = dtOpr[0].操作流水号;
             content[2] = dt扣车登记[0].驾驶人姓名;
             content[3] = dt扣车登记[0].扣留时间.Year.ToString();
             content[4] = dt扣车登记[0].扣留时间.Month.ToString();
@@ -230,7 +230,7 @@ namespace VIMIS
             // Uses the last approval step's time as the receipt date, or the operation time if no
             // approval exists. This assumes the steps come back in time order.
             content[14] = CommonClass.Date2String(
-                dt审批.Count == 0 ? dt涉案财物操作1[0].操作时间 : dt审批[dt审批.Count - 1].操作时间);
+                dt审批.Count == 0 ? dtOpr[0].操作时间 : dt审批[dt审批.Count - 1].操作时间);
 
             // When seal printing is off, content[15] is never set and stays null, the same as a
             // failed seal download.

@@ -49,8 +49,8 @@ namespace VIMIS
             dt涉案证件 = CommonClass._BnsVIData.GetCertByID(dt涉案财物操作[0].涉案财物ID);
             ucShowCert1.ShowData(dt涉案财物, dt涉案证件);
 
-            ViService.VIData.涉案财物操作步骤DataTable dt返证审批步骤 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(iOprID, ViService.涉案财物操作步骤.返还证件登记);
-            ucShowFanHuanZhengJian1.ShowData(dt返证审批步骤[0].涉案财物操作步骤ID);
+            ViService.VIData.涉案财物操作步骤DataTable dt返证登记步骤 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(iOprID, ViService.涉案财物操作步骤.返还证件登记);
+            ucShowFanHuanZhengJian1.ShowData(dt返证登记步骤[0].涉案财物操作步骤ID);
 
             ucShowMultiAttachments1.ShowData(SysAdminService.主体种类.涉案财物操作, dt涉案财物操作[0].涉案财物操作ID);
             ucShowOpinions1.ShowData(dt涉案财物操作[0].涉案财物操作ID, ViService.涉案财物操作步骤.返还证件审批);

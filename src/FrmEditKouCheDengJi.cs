@@ -47,22 +47,22 @@ namespace VIMIS
             dt涉案财物操作 = CommonClass._BnsVIData.GetOprByID(iOprID);
             if (dt涉案财物操作.Count == 0)
             {
-                VIService.VIData.涉案财物操作Row bs = dt涉案财物操作.New涉案财物操作Row();
+                VIService.VIData.涉案财物操作Row row操作 = dt涉案财物操作.New涉案财物操作Row();
                 // A zero ID marks the row as unsaved. The real IDs are taken from counters in
                 // btnOk_Click.
-                bs.涉案财物操作ID = 0;
-                bs.涉案财物ID = 0;
-                bs.操作类型 = VIMIS.ViService.涉案财物操作类型.扣留车辆流程.ToString();
-                bs.操作流水号 = "";
-                bs.操作状态 = VIMIS.ViService.涉案财物操作状态.扣车登记.ToString();
-                bs.操作时间 = dtNow;
-                bs.操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
-                bs.操作员姓名 = CommonClass.CurrentLoginUser.姓名;
-                bs.操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
-                bs.操作员部门名称 = CommonClass.CurrentDepartment.部门名称;
-                bs.操作员单位ID = CommonClass.CurrentLoginUser.执法机构ID;
-                bs.操作员单位名称 = CommonClass.CurrentOrgan.执法机构名称;
-                dt涉案财物操作.Add涉案财物操作Row(bs);
+                row操作.涉案财物操作ID = 0;
+                row操作.涉案财物ID = 0;
+                row操作.操作类型 = VIMIS.ViService.涉案财物操作类型.扣留车辆流程.ToString();
+                row操作.操作流水号 = "";
+                row操作.操作状态 = VIMIS.ViService.涉案财物操作状态.扣车登记.ToString();
+                row操作.操作时间 = dtNow;
+                row操作.操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
+                row操作.操作员姓名 = CommonClass.CurrentLoginUser.姓名;
+                row操作.操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
+                row操作.操作员部门名称 = CommonClass.CurrentDepartment.部门名称;
+                row操作.操作员单位ID = CommonClass.CurrentLoginUser.执法机构ID;
+                row操作.操作员单位名称 = CommonClass.CurrentOrgan.执法机构名称;
+                dt涉案财物操作.Add涉案财物操作Row(row操作);
             }
 
             // This lookup uses iOprID and not the loaded row's ID, so for an existing operation
@@ -70,20 +70,20 @@ namespace VIMIS
             dt涉案财物操作步骤 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(iOprID, VIMIS.ViService.涉案财物操作步骤.扣车登记);
             if (dt涉案财物操作步骤.Count == 0)
             {
-                VIMIS.ViService.VIData.涉案财物操作步骤Row bs = dt涉案财物操作步骤.New涉案财物操作步骤Row();
-                bs.涉案财物操作步骤ID = 0;
-                bs.涉案财物操作ID = 0;
-                bs.操作名称 = VIService.涉案财物操作步骤.扣车登记.ToString();
-                bs.操作状态 = dt涉案财物操作[0].操作状态;
-                bs.操作时间 = dtNow;
-                bs.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
-                bs.操作员姓名 = dt涉案财物操作[0].操作员姓名;
-                bs.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
-                bs.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
-                bs.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
-                bs.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
-                bs.备注 = "";
-                dt涉案财物操作步骤.Add涉案财物操作步骤Row(bs);
+                VIMIS.ViService.VIData.涉案财物操作步骤Row row = dt涉案财物操作步骤.New涉案财物操作步骤Row();
+                row.涉案财物操作步骤ID = 0;
+                row.涉案财物操作ID = 0;
+                row.操作名称 = VIService.涉案财物操作步骤.扣车登记.ToString();
+                row.操作状态 = dt涉案财物操作[0].操作状态;
+                row.操作时间 = dtNow;
+                row.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
+                row.操作员姓名 = dt涉案财物操作[0].操作员姓名;
+                row.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
+                row.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
+                row.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
+                row.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
+                row.备注 = "";
+                dt涉案财物操作步骤.Add涉案财物操作步骤Row(row);
             }
 
             // For a new operation the property ID is 0 here, so the lookup is expected to come
@@ -91,40 +91,40 @@ namespace VIMIS
             dt涉案财物 = CommonClass._BnsVIData.GetPropertyByID(dt涉案财物操作[0].涉案财物ID);
             if (dt涉案财物.Count == 0)
             {
-                VIService.VIData.涉案财物Row bs = dt涉案财物.New涉案财物Row();
-                bs.涉案财物ID = 0;
-                bs.部门ID = CommonClass.CurrentLoginUser.部门ID;
-                bs.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
-                bs.执法人员2ID = 0;
-                bs.保管场所ID = 0;
-                bs.保管人员ID = 0;
-                bs.涉案财物类别 = VIService.涉案财物类别.涉案车辆.ToString();
-                bs.涉案财物编号 = "";
-                bs.备注 = "";
-                bs.状态 = VIService.涉案财物状态.待进场.ToString();
-                bs.状态时间 = dtNow;
-                bs.登记人账号ID = CommonClass.CurrentLoginUser.用户ID;
-                bs.登记人 = CommonClass.CurrentLoginUser.姓名;
-                bs.登记时间 = dtNow;
-                dt涉案财物.Add涉案财物Row(bs);
+                VIService.VIData.涉案财物Row row = dt涉案财物.New涉案财物Row();
+                row.涉案财物ID = 0;
+                row.部门ID = CommonClass.CurrentLoginUser.部门ID;
+                row.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
+                row.执法人员2ID = 0;
+                row.保管场所ID = 0;
+                row.保管人员ID = 0;
+                row.涉案财物类别 = VIService.涉案财物类别.涉案车辆.ToString();
+                row.涉案财物编号 = "";
+                row.备注 = "";
+                row.状态 = VIService.涉案财物状态.待进场.ToString();
+                row.状态时间 = dtNow;
+                row.登记人账号ID = CommonClass.CurrentLoginUser.用户ID;
+                row.登记人 = CommonClass.CurrentLoginUser.姓名;
+                row.登记时间 = dtNow;
+                dt涉案财物.Add涉案财物Row(row);
             }
 
             dt涉案车辆 = CommonClass._BnsVIData.GetVehicleByID(dt涉案财物操作[0].涉案财物ID);
             if (dt涉案车辆.Count == 0)
             {
-                VIService.VIData.涉案车辆Row bv = dt涉案车辆.New涉案车辆Row();
-                bv.涉案财物ID = 0;
-                bv.车辆类别 = "";
-                bv.车牌号码 = "";
-                bv.车牌颜色 = "";
-                bv.发动机号 = "";
-                bv.车架号 = "";
-                bv.厂牌型号 = "";
-                bv.车身颜色 = "";
-                bv.车主姓名 = "";
-                bv.车主身份证号 = "";
-                bv.车主联系方式 = "";
-                dt涉案车辆.Add涉案车辆Row(bv);
+                VIService.VIData.涉案车辆Row row = dt涉案车辆.New涉案车辆Row();
+                row.涉案财物ID = 0;
+                row.车辆类别 = "";
+                row.车牌号码 = "";
+                row.车牌颜色 = "";
+                row.发动机号 = "";
+                row.车架号 = "";
+                row.厂牌型号 = "";
+                row.车身颜色 = "";
+                row.车主姓名 = "";
+                row.车主身份证号 = "";
+                row.车主联系方式 = "";
+                dt涉案车辆.Add涉案车辆Row(row);
             }
 
             ucEditVehicle1.ShowData(dt涉案财物, dt涉案车辆);
@@ -133,33 +133,33 @@ namespace VIMIS
             dt扣车登记 = CommonClass._BnsVIData.GetKouCheDengJiByID(dt涉案财物操作步骤[0].涉案财物操作步骤ID);
             if (dt扣车登记.Count == 0)
             {
-                VIMIS.ViService.VIData.扣车登记Row bx = dt扣车登记.New扣车登记Row();
-                bx.涉案财物操作步骤ID = 0;
-                bx.行政强制措施文号 = "";
-                bx.行政强制措施凭证号 = "";
-                bx.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
-                bx.执法人员1姓名 = CommonClass.CurrentLoginUser.姓名;
-                bx.执法人员2ID = 0;
-                bx.执法人员2姓名 = "";
-                bx.扣留原因 = "";
-                bx.扣留时间 = dtNow;
-                bx.违法时间 = dtNow;
-                bx.违法地点 = "";
-                bx.违法行为ID = 0;
-                bx.违法行为代码 = "";
-                bx.违法行为名称 = "";
-                bx.采取强制措施的依据 = "";
-                bx.采取的强制措施 = "";
-                bx.驾驶人姓名 = "";
-                bx.驾驶人住址 = "";
-                bx.驾驶人身份证号 = "";
-                bx.驾驶人联系方式 = "";
-                bx.驾驶人职业 = "";
-                bx.驾驶人政治面貌 = "";
-                bx.驾驶证档案编号 = "";
-                bx.驾驶证发证机关 = "";
-                bx.驾驶证准驾车型 = "";
-                dt扣车登记.Add扣车登记Row(bx);
+                VIMIS.ViService.VIData.扣车登记Row row = dt扣车登记.New扣车登记Row();
+                row.涉案财物操作步骤ID = 0;
+                row.行政强制措施文号 = "";
+                row.行政强制措施凭证号 = "";
+                row.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
+                row.执法人员1姓名 = CommonClass.CurrentLoginUser.姓名;
+                row.执法人员2ID = 0;
+                row.执法人员2姓名 = "";
+                row.扣留原因 = "";
+                row.扣留时间 = dtNow;
+                row.违法时间 = dtNow;
+                row.违法地点 = "";
+                row.违法行为ID = 0;
+                row.违法行为代码 = "";
+                row.违法行为名称 = "";
+                row.采取强制措施的依据 = "";
+                row.采取的强制措施 = "";
+                row.驾驶人姓名 = "";
+                row.驾驶人住址 = "";
+                row.驾驶人身份证号 = "";
+                row.驾驶人联系方式 = "";
+                row.驾驶人职业 = "";
+                row.驾驶人政治面貌 = "";
+                row.驾驶证档案编号 = "";
+                row.驾驶证发证机关 = "";
+                row.驾驶证准驾车型 = "";
+                dt扣车登记.Add扣车登记Row(row);
             }
 
             ucEditKouCheDengJi1.ShowData(dt扣车登记);
@@ -391,17 +391,17 @@ namespace VIMIS
 
             // Each box is ticked only when the stored list holds exactly that measure name, so the
             // names here must match what the editor writes.
-            arrLaws = dt扣车登记[0].采取的强制措施.Split('$');
-            arrData[37] = CommonClass.IsExists(arrLaws, "扣留机动车驾驶证") ? "☑" : "☒";
-            arrData[38] = CommonClass.IsExists(arrLaws, "扣留机动车") ? "☑" : "☒";
-            arrData[39] = CommonClass.IsExists(arrLaws, "扣留非机动车") ? "☑" : "☒";
-            arrData[40] = CommonClass.IsExists(arrLaws, "拖移机动车") ? "☑" : "☒";
-            arrData[41] = CommonClass.IsExists(arrLaws, "检验体内酒精、国家管制的精神药品、麻醉药品含量") ? "☑" : "☒";
-            arrData[42] = CommonClass.IsExists(arrLaws, "收缴物品") ? "☑" : "☒";
+            string[] arrMeasures = dt扣车登记[0].采取的强制措施.Split('$');
+            arrData[37] = CommonClass.IsExists(arrMeasures, "扣留机动车驾驶证") ? "☑" : "☒";
+            arrData[38] = CommonClass.IsExists(arrMeasures, "扣留机动车") ? "☑" : "☒";
+            arrData[39] = CommonClass.IsExists(arrMeasures, "扣留非机动车") ? "☑" : "☒";
+            arrData[40] = CommonClass.IsExists(arrMeasures, "拖移机动车") ? "☑" : "☒";
+            arrData[41] = CommonClass.IsExists(arrMeasures, "检验体内酒精、国家管制的精神药品、麻醉药品含量") ? "☑" : "☒";
+            arrData[42] = CommonClass.IsExists(arrMeasures, "收缴物品") ? "☑" : "☒";
             // Template slots 43 and 46 always get this fixed filler, not a checkbox.
             arrData[43] = " \\                   ";
-            arrData[44] = CommonClass.IsExists(arrLaws, "对醉酒驾驶机动车的行为人采取保护性约束措施") ? "☑" : "☒";
-            arrData[45] = CommonClass.IsExists(arrLaws, "法律法规规定的其他行政强制措施") ? "☑" : "☒";
+            arrData[44] = CommonClass.IsExists(arrMeasures, "对醉酒驾驶机动车的行为人采取保护性约束措施") ? "☑" : "☒";
+            arrData[45] = CommonClass.IsExists(arrMeasures, "法律法规规定的其他行政强制措施") ? "☑" : "☒";
             arrData[46] = " \\                   ";
             arrData[47] = CommonClass.CurrentDepartment.部门名称 + "（地址：" + CommonClass.CurrentDepartment.部门地址 + " 联系电话：" + CommonClass.CurrentDepartment.部门联系电话 + "）";
             arrData[48] = CommonClass.CurrentOrgan.上级机关 + "或" + CommonClass.CurrentOrgan.人民政府;

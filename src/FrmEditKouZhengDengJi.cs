@@ -386,17 +386,17 @@ namespace VIMIS
 
             // Each measure is ticked only when its exact name appears among the "$"-separated
             // parts, so changing a name in the stored data stops its box from being ticked.
-            string[] sArray1 = dt扣证登记[0].采取的强制措施.Split('$');
-            sParam[37] = CommonClass.IsExists(sArray1, "扣留机动车驾驶证") ? "☑" : "☒";
-            sParam[38] = CommonClass.IsExists(sArray1, "扣留机动车") ? "☑" : "☒";
-            sParam[39] = CommonClass.IsExists(sArray1, "扣留非机动车") ? "☑" : "☒";
-            sParam[40] = CommonClass.IsExists(sArray1, "拖移机动车") ? "☑" : "☒";
-            sParam[41] = CommonClass.IsExists(sArray1, "检验体内酒精、国家管制的精神药品、麻醉药品含量") ? "☑" : "☒";
-            sParam[42] = CommonClass.IsExists(sArray1, "收缴物品") ? "☑" : "☒";
+            string[] 措施 = dt扣证登记[0].采取的强制措施.Split('$');
+            sParam[37] = CommonClass.IsExists(措施, "扣留机动车驾驶证") ? "☑" : "☒";
+            sParam[38] = CommonClass.IsExists(措施, "扣留机动车") ? "☑" : "☒";
+            sParam[39] = CommonClass.IsExists(措施, "扣留非机动车") ? "☑" : "☒";
+            sParam[40] = CommonClass.IsExists(措施, "拖移机动车") ? "☑" : "☒";
+            sParam[41] = CommonClass.IsExists(措施, "检验体内酒精、国家管制的精神药品、麻醉药品含量") ? "☑" : "☒";
+            sParam[42] = CommonClass.IsExists(措施, "收缴物品") ? "☑" : "☒";
             // Fixed filler for template fields that are never filled from data.
             sParam[43] = " \\                   ";
-            sParam[44] = CommonClass.IsExists(sArray1, "对醉酒驾驶机动车的行为人采取保护性约束措施") ? "☑" : "☒";
-            sParam[45] = CommonClass.IsExists(sArray1, "法律法规规定的其他行政强制措施") ? "☑" : "☒";
+            sParam[44] = CommonClass.IsExists(措施, "对醉酒驾驶机动车的行为人采取保护性约束措施") ? "☑" : "☒";
+            sParam[45] = CommonClass.IsExists(措施, "法律法规规定的其他行政强制措施") ? "☑" : "☒";
             sParam[46] = " \\                   ";
 
             sParam[47] = CommonClass.CurrentDepartment.部门名称 + "（地址：" + CommonClass.CurrentDepartment.部门地址 + " 联系电话：" + CommonClass.CurrentDepartment.部门联系电话 + "）";

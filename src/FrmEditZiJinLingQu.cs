@@ -36,7 +36,7 @@ namespace VIMIS
 
         private void ShowData()
         {
-            DateTime dt = DateTime.Now;
+            DateTime dtNow = DateTime.Now;
 
             // When no operation matches iOprID (-1 by default), a new unsaved operation row is
             // created for iPropertyID. Its RowState of Added later marks it as a new registration.
@@ -48,7 +48,7 @@ namespace VIMIS
                 dr.操作类型 = ViService.涉案财物操作类型.资金领取流程.ToString();
                 dr.操作流水号 = CommonClass._BnsVIData.GetOprNo();
                 dr.操作状态 = ViService.涉案财物操作状态.资金领取登记.ToString();
-                dr.操作时间 = dt;
+                dr.操作时间 = dtNow;
                 dr.操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 dr.操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 dr.操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -65,7 +65,7 @@ namespace VIMIS
                 dr.涉案财物操作ID = dt涉案财物操作[0].涉案财物操作ID;
                 dr.操作名称 = ViService.涉案财物操作步骤.资金领取登记.ToString();
                 dr.操作状态 = dt涉案财物操作[0].操作状态;
-                dr.操作时间 = dt;
+                dr.操作时间 = dtNow;
                 dr.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
                 dr.操作员姓名 = dt涉案财物操作[0].操作员姓名;
                 dr.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
@@ -89,7 +89,7 @@ namespace VIMIS
                 dr.执法人员2姓名 = "";
                 // The pickup deadline defaults to seven days from opening the form, e.g. opened on
                 // the 1st gives a deadline of the 8th.
-                dr.领取截止日期 = dt.AddDays(7);
+                dr.领取截止日期 = dtNow.AddDays(7);
                 dr.领取人姓名 = "";
                 dr.领取人身份证号 = "";
                 dr.领取人联系方式 = "";
@@ -138,13 +138,13 @@ namespace VIMIS
                         return;
                     }
                 }
-                DateTime dt = DateTime.Now;
+                DateTime dtNow = DateTime.Now;
 
                 // The money is marked awaiting return before the save, so it is written in the
                 // same call as the operation, step and pickup record. If the save fails, the row
                 // keeps the changed status but is not accepted, so a retry sends the change again.
                 dt涉案财物[0].状态 = ViService.涉案财物状态.待返还.ToString();
-                dt涉案财物[0].状态时间 = dt;
+                dt涉案财物[0].状态时间 = dtNow;
 
                 if (dt涉案财物操作[0].RowState == System.Data.DataRowState.Added)
                 {
@@ -155,7 +155,7 @@ namespace VIMIS
                     dt涉案财物操作[0].操作流水号 = CommonClass._BnsVIData.GetOprNo();
                 }
                 dt涉案财物操作[0].操作状态 = ViService.涉案财物操作状态.资金领取登记.ToString();
-                dt涉案财物操作[0].操作时间 = dt;
+                dt涉案财物操作[0].操作时间 = dtNow;
                 dt涉案财物操作[0].操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 dt涉案财物操作[0].操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 dt涉案财物操作[0].操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -172,7 +172,7 @@ namespace VIMIS
                     dt涉案财物操作步骤[0].涉案财物操作ID = dt涉案财物操作[0].涉案财物操作ID;
                 }
                 dt涉案财物操作步骤[0].操作状态 = dt涉案财物操作[0].操作状态;
-                dt涉案财物操作步骤[0].操作时间 = dt;
+                dt涉案财物操作步骤[0].操作时间 = dtNow;
                 dt涉案财物操作步骤[0].操作员账号ID = dt涉案财物操作[0].操作员账号ID;
                 dt涉案财物操作步骤[0].操作员姓名 = dt涉案财物操作[0].操作员姓名;
                 dt涉案财物操作步骤[0].操作员部门ID = dt涉案财物操作[0].操作员部门ID;

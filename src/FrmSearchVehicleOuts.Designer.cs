@@ -54,7 +54,7 @@ namespace VIMIS
             label7 = new Label();
             cbb操作类型 = new Common.baseComboBox();
             label4 = new Label();
-            baseTextBox1 = new Common.baseTextBox();
+            tbx操作员姓名 = new Common.baseTextBox();
             label8 = new Label();
             groupBox2 = new GroupBox();
             dgvList = new DataGridView();
@@ -156,7 +156,7 @@ namespace VIMIS
             tableLayoutPanel1.Controls.Add(label7, 2, 0);
             tableLayoutPanel1.Controls.Add(cbb操作类型, 3, 3);
             tableLayoutPanel1.Controls.Add(label4, 2, 3);
-            tableLayoutPanel1.Controls.Add(baseTextBox1, 1, 3);
+            tableLayoutPanel1.Controls.Add(tbx操作员姓名, 1, 3);
             tableLayoutPanel1.Controls.Add(label8, 0, 3);
             tableLayoutPanel1.Location = new System.Drawing.Point(6, 28);
             tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -314,16 +314,16 @@ namespace VIMIS
             label4.Text = "出场类型：";
             label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // baseTextBox1
+            // tbx操作员姓名
             // 
-            baseTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            baseTextBox1.Dock = DockStyle.Fill;
-            baseTextBox1.ForeColor = System.Drawing.SystemColors.WindowText;
-            baseTextBox1.Location = new System.Drawing.Point(144, 102);
-            baseTextBox1.MaxLength = 20;
-            baseTextBox1.Name = "baseTextBox1";
-            baseTextBox1.Size = new System.Drawing.Size(277, 29);
-            baseTextBox1.TabIndex = 4;
+            tbx操作员姓名.BackColor = System.Drawing.SystemColors.Window;
+            tbx操作员姓名.Dock = DockStyle.Fill;
+            tbx操作员姓名.ForeColor = System.Drawing.SystemColors.WindowText;
+            tbx操作员姓名.Location = new System.Drawing.Point(144, 102);
+            tbx操作员姓名.MaxLength = 20;
+            tbx操作员姓名.Name = "tbx操作员姓名";
+            tbx操作员姓名.Size = new System.Drawing.Size(277, 29);
+            tbx操作员姓名.TabIndex = 4;
             // 
             // label8
             // 
@@ -544,7 +544,7 @@ namespace VIMIS
         private Label label7;
         private Common.baseComboBox cbb操作类型;
         private Label label4;
-        private Common.baseTextBox baseTextBox1;
+        private Common.baseTextBox tbx操作员姓名;
         private Label label8;
         private Common.baseButton btnSearch;
         private GroupBox groupBox2;

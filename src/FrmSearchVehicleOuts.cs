@@ -41,29 +41,29 @@ namespace VIMIS
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            String outString = "SELECT V.涉案车辆ID, V.车辆类别, V.车牌号码, V.车牌颜色, V.发动机号, V.车架号, V.厂牌型号, V.车身颜色, M.操作类型, M.操作员姓名, M.操作时间, D.里程表读数, D.车辆状态, D.车内物品, D.车上货物, D.停车位编号, D.备注";
-            String fromString = "FROM 涉案车辆 V, 涉案车辆操作 M, 车辆进出场 D";
-            查询条件DataTable columns = new 查询条件DataTable();
-            columns.Add查询条件Row("(V.涉案车辆ID = M.涉案车辆ID AND M.涉案车辆操作ID = D.涉案车辆操作ID)", "", "");
-            columns.Add查询条件Row("M.操作时间 >= @开始时间", "@开始时间", dtpBeginDate.Value.ToString("yyyy-MM-dd"));
+            String strSelect = "SELECT V.涉案车辆ID, V.车辆类别, V.车牌号码, V.车牌颜色, V.发动机号, V.车架号, V.厂牌型号, V.车身颜色, M.操作类型, M.操作员姓名, M.操作时间, D.里程表读数, D.车辆状态, D.车内物品, D.车上货物, D.停车位编号, D.备注";
+            String strFrom = "FROM 涉案车辆 V, 涉案车辆操作 M, 车辆进出场 D";
+            查询条件DataTable dtQuery = new 查询条件DataTable();
+            dtQuery.Add查询条件Row("(V.涉案车辆ID = M.涉案车辆ID AND M.涉案车辆操作ID = D.涉案车辆操作ID)", "", "");
+            dtQuery.Add查询条件Row("M.操作时间 >= @开始时间", "@开始时间", dtpBeginDate.Value.ToString("yyyy-MM-dd"));
             // The end date gets one extra day and a strict "<", so vehicles that left at any time
             // on the end day are included: an end day of the 10th gives "< the 11th".
-            columns.Add查询条件Row("M.操作时间 < @截止时间", "@截止时间", dtpEndDate.Value.AddDays(1).ToString("yyyy-MM-dd"));
-            columns.Add查询条件Row("V.车辆类别 = @车辆类别", "@车辆类别", cbb车辆类别.Text);
-            columns.Add查询条件Row("V.车牌号码 like @车牌号码", "@车牌号码", "%" + tbx车牌号码.Text + "%");
-            columns.Add查询条件Row("V.发动机号 = @发动机号", "@发动机号", tbx发动机号.Text);
-            columns.Add查询条件Row("V.车架号 = @车架号", "@车架号", tbx车架号.Text);
-            columns.Add查询条件Row("M.操作员姓名 = @操作员姓名", "@操作员姓名", baseTextBox1.Text);
+            dtQuery.Add查询条件Row("M.操作时间 < @截止时间", "@截止时间", dtpEndDate.Value.AddDays(1).ToString("yyyy-MM-dd"));
+            dtQuery.Add查询条件Row("V.车辆类别 = @车辆类别", "@车辆类别", cbb车辆类别.Text);
+            dtQuery.Add查询条件Row("V.车牌号码 like @车牌号码", "@车牌号码", "%" + tbx车牌号码.Text + "%");
+            dtQuery.Add查询条件Row("V.发动机号 = @发动机号", "@发动机号", tbx发动机号.Text);
+            dtQuery.Add查询条件Row("V.车架号 = @车架号", "@车架号", tbx车架号.Text);
+            dtQuery.Add查询条件Row("M.操作员姓名 = @操作员姓名", "@操作员姓名", tbx操作员姓名.Text);
             // Index 0 is the blank item added first on load; it limits results to the three exit
             // types rather than matching an empty type.
             if (cbb操作类型.SelectedIndex == 0)
-                columns.Add查询条件Row("M.操作类型 IN ('" + 涉案车辆操作类型.发还出场.ToString() + "', '" + 涉案车辆操作类型.调取出场.ToString() + "', '" + 涉案车辆操作类型.处理出场.ToString() + "')", "", "");
+                dtQuery.Add查询条件Row("M.操作类型 IN ('" + 涉案车辆操作类型.发还出场.ToString() + "', '" + 涉案车辆操作类型.调取出场.ToString() + "', '" + 涉案车辆操作类型.处理出场.ToString() + "')", "", "");
             else
-                columns.Add查询条件Row("M.操作类型 = @操作类型", "@操作类型", cbb操作类型.Text);
+                dtQuery.Add查询条件Row("M.操作类型 = @操作类型", "@操作类型", cbb操作类型.Text);
             // The table stays bound to the grid, so it is cleared and merged in place instead of
             // being replaced.
             dt涉案车辆.Clear();
-            dt涉案车辆.Merge(CommonClass._BnsVIData.GetData(columns, outString, fromString));
+            dt涉案车辆.Merge(CommonClass._BnsVIData.GetData(dtQuery, strSelect, strFrom));
             dt涉案车辆.DefaultView.Sort = "操作时间 DESC";
             if (dt涉案车辆.Rows.Count == 0) MessageBox.Show("没有找到符合查询条件的记录！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }

@@ -102,7 +102,7 @@ namespace VIMIS
 
 
             CommonClass._sysadmin.系统菜单.DefaultView.Sort = "排序号 ASC";
-            int iDic1 = 0;
+            int iIndex = 0;
             VIMIS.ViService.用户类别 e_UserType;
             // An unrecognized user type stops the build before any button is made, so the
             // navigation stays empty and the default function at the end is not opened.
@@ -199,8 +199,8 @@ namespace VIMIS
                 }
                 // Inserting from index 0 upward puts the dynamic buttons before any items already
                 // in tsMainMenu, in 排序号 order.
-                tsMainMenu.Items.Insert(iDic1, tsb);
-                iDic1++;
+                tsMainMenu.Items.Insert(iIndex, tsb);
+                iIndex++;
             }
 
             // This runs only after the whole menu is built, so the content panel opens with

@@ -157,16 +157,16 @@ namespace VIMIS
             DataRowView selDateRow = (DataRowView)dgvList.SelectedRows[0].DataBoundItem;
             // The property row and its certificate row share the same 涉案财物ID. Both must exist, or
             // nothing is deleted.
-            涉案财物DataTable objTCClean = CommonClass._BnsVIData.GetPropertyByID(Convert.ToInt32(selDateRow["涉案财物ID"]));
-            if (objTCClean.Count == 0)
+            涉案财物DataTable dt涉案财物 = CommonClass._BnsVIData.GetPropertyByID(Convert.ToInt32(selDateRow["涉案财物ID"]));
+            if (dt涉案财物.Count == 0)
             {
                 MessageBox.Show("数据出错，没有找到要删除的涉案财物信息，请查询后重试！",
                     "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
 
             }
-            涉案证件DataTable objZJClean = CommonClass._BnsVIData.GetCertByID(Convert.ToInt32(selDateRow["涉案财物ID"]));
-            if (objZJClean.Count == 0)
+            涉案证件DataTable dt涉案证件 = CommonClass._BnsVIData.GetCertByID(Convert.ToInt32(selDateRow["涉案财物ID"]));
+            if (dt涉案证件.Count == 0)
             {
                 MessageBox.Show("数据出错，没有找到要删除的涉案证件信息，请查询后重试！", 
                     "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -174,9 +174,9 @@ namespace VIMIS
 
             }
             // Both rows are marked deleted and passed to one SaveProperties call together.
-            objTCClean[0].Delete();
-            objZJClean[0].Delete();
-            string strResult = CommonClass._BnsVIData.SaveProperties(objTCClean, objZJClean);
+            dt涉案财物[0].Delete();
+            dt涉案证件[0].Delete();
+            string strResult = CommonClass._BnsVIData.SaveProperties(dt涉案财物, dt涉案证件);
             if (strResult != "OK")
             {
                 MessageBox.Show("删除失败！错误原因：" + strResult,

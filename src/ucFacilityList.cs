@@ -49,17 +49,17 @@ namespace VIMIS
             // it back out from there.
             node.Name = CommonClass.CurrentOrgan.执法机构ID.ToString();
             this.tvOrgans.Nodes.Add(node);
-            DataView view = new DataView(CommonClass._currentOrganDeparts);
+            DataView dv部门 = new DataView(CommonClass._currentOrganDeparts);
             // Only departments of the logged-in user's agency are listed, and all of them hang
             // under the single root node.
-            view.RowFilter = "执法机构ID = " + CommonClass.CurrentLoginUser.执法机构ID.ToString();
-            foreach (DataRowView view2 in view)
+            dv部门.RowFilter = "执法机构ID = " + CommonClass.CurrentLoginUser.执法机构ID.ToString();
+            foreach (DataRowView drv in dv部门)
             {
-                VIMIS.ViService.VIData.部门Row row = (VIMIS.ViService.VIData.部门Row) view2.Row;
-                TreeNode node2 = new TreeNode();
-                node2.Text = row.部门名称;
-                node2.Name = row.部门ID.ToString();
-                this.tvOrgans.Nodes[0].Nodes.Add(node2);
+                VIMIS.ViService.VIData.部门Row row = (VIMIS.ViService.VIData.部门Row) drv.Row;
+                TreeNode node部门 = new TreeNode();
+                node部门.Text = row.部门名称;
+                node部门.Name = row.部门ID.ToString();
+                this.tvOrgans.Nodes[0].Nodes.Add(node部门);
             }
             this.tvOrgans.ExpandAll();
             // Selecting the root raises AfterSelect, which sets the first row filter on the grid;
@@ -96,9 +96,9 @@ namespace VIMIS
                 // The row is added to the shared table before the dialog opens. The edit form
                 // therefore works on a live row; a dialog closed without saving takes it out again.
                 CommonClass._currentOrganFacilities.Add保管场所Row(row);
-                FrmEditFacility facility = new FrmEditFacility();
-                facility.dr保管场所 = row;
-                if (facility.ShowDialog() != DialogResult.OK)
+                FrmEditFacility frm = new FrmEditFacility();
+                frm.dr保管场所 = row;
+                if (frm.ShowDialog() != DialogResult.OK)
                     row.RejectChanges();
                 // This assumes the new row is last in the filtered view, since it matches the
                 // selected department's filter, and moves the grid selection to it.
@@ -124,9 +124,9 @@ namespace VIMIS
                 // The grid is bound through a DataView, so each row's bound item is a DataRowView
                 // over the typed row.
                 VIMIS.ViService.VIData.保管场所Row row = (VIMIS.ViService.VIData.保管场所Row) dataBoundItem.Row;
-                FrmEditFacility facility = new FrmEditFacility();
-                facility.dr保管场所 = row;
-                facility.ShowDialog();
+                FrmEditFacility frm = new FrmEditFacility();
+                frm.dr保管场所 = row;
+                frm.ShowDialog();
             }
         }
 
@@ -140,12 +140,12 @@ namespace VIMIS
             {
                 DataRowView dataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
                 VIMIS.ViService.VIData.保管场所Row row = (VIMIS.ViService.VIData.保管场所Row) dataBoundItem.Row;
-                FrmEditFacility facility = new FrmEditFacility();
-                facility.dr保管场所 = row;
+                FrmEditFacility frm = new FrmEditFacility();
+                frm.dr保管场所 = row;
                 // This is the same form used for editing. Read-only mode must be set before
                 // ShowDialog, because the dialog is modal.
-                facility.SetReadOnlyMode();
-                facility.ShowDialog();
+                frm.SetReadOnlyMode();
+                frm.ShowDialog();
             }
         }
 

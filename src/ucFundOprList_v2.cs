@@ -38,25 +38,23 @@ namespace VIMIS
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            // This local table holds query conditions only and hides the field of the same name.
-            // The grid's table is always reached through this.dt.
-            查询条件DataTable dt = new 查询条件DataTable();
-            dt.Add查询条件Row("M.涉案财物类别 = @涉案财物类别", "@涉案财物类别", 涉案财物类别.涉案资金.ToString());
-            dt.Add查询条件Row("M.涉案财物编号 = @涉案财物编号", "@涉案财物编号", tbx涉案财物编号.Text);
+            查询条件DataTable dtQuery = new 查询条件DataTable();
+            dtQuery.Add查询条件Row("M.涉案财物类别 = @涉案财物类别", "@涉案财物类别", 涉案财物类别.涉案资金.ToString());
+            dtQuery.Add查询条件Row("M.涉案财物编号 = @涉案财物编号", "@涉案财物编号", tbx涉案财物编号.Text);
             // The text is wrapped in % on both sides, so it matches any purpose that contains it.
-            dt.Add查询条件Row("D.资金用途 like @资金用途", "@资金用途", "%" + tbx资金用途.Text + "%");
-            dt.Add查询条件Row("D.资金数额 >= @资金数额下限", "@资金数额下限", nud资金数额.Value.ToString());
-            dt.Add查询条件Row("D.资金数额 <= @资金数额上限", "@资金数额上限", nud资金数额2.Value.ToString());
+            dtQuery.Add查询条件Row("D.资金用途 like @资金用途", "@资金用途", "%" + tbx资金用途.Text + "%");
+            dtQuery.Add查询条件Row("D.资金数额 >= @资金数额下限", "@资金数额下限", nud资金数额.Value.ToString());
+            dtQuery.Add查询条件Row("D.资金数额 <= @资金数额上限", "@资金数额上限", nud资金数额2.Value.ToString());
 
             // Permission conditions are added to the same table. Any answer other than "OK" aborts
             // the search and leaves the previous rows in the grid.
-            string strMsg = CommonClass.AddDataPermission(dt);
+            string strMsg = CommonClass.AddDataPermission(dtQuery);
             if (strMsg != "OK")
             {
                 MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            strMsg = CommonClass.AddFundOprPermission(dt);
+            strMsg = CommonClass.AddFundOprPermission(dtQuery);
             if (strMsg != "OK")
             {
                 MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -67,7 +65,7 @@ namespace VIMIS
             this.dt.Clear();
             // Grid columns bind by DataPropertyName. Each name in strSelect must therefore stay a
             // column of the result, or its grid column stays empty.
-            this.dt.Merge(CommonClass._BnsVIData.GetData(dt, strSelect, strFrom));
+            this.dt.Merge(CommonClass._BnsVIData.GetData(dtQuery, strSelect, strFrom));
         }
 
         private void dgvList_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -156,9 +154,9 @@ namespace VIMIS
             // the other rows as they are.
             if (edit.ShowDialog() == DialogResult.OK)
             {
-                查询条件DataTable dt = new 查询条件DataTable();
-                dt.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", edit.iOprID.ToString());
-                this.dt.Merge(CommonClass._BnsVIData.GetData(dt, strSelect, strFrom));
+                查询条件DataTable dtQuery = new 查询条件DataTable();
+                dtQuery.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", edit.iOprID.ToString());
+                this.dt.Merge(CommonClass._BnsVIData.GetData(dtQuery, strSelect, strFrom));
             }
         }
 
@@ -286,11 +284,11 @@ namespace VIMIS
             edit.iPropertyID = -1;
             if (edit.ShowDialog() == DialogResult.OK)
             {
-                查询条件DataTable dt = new 查询条件DataTable();
+                查询条件DataTable dtQuery = new 查询条件DataTable();
                 // This re-fetches only the edited pickup operation and merges it in by primary
                 // key.
-                dt.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", edit.iOprID.ToString());
-                this.dt.Merge(CommonClass._BnsVIData.GetData(dt, strSelect, strFrom));
+                dtQuery.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", edit.iOprID.ToString());
+                this.dt.Merge(CommonClass._BnsVIData.GetData(dtQuery, strSelect, strFrom));
             }
         }
 

@@ -110,11 +110,11 @@ namespace VIMIS.Tests
                 Assert.Equal("陕B30002", plates());
 
                 ((ComboBox)UI.Find(frm, "cbb操作类型")).SelectedIndex = 0;
-                UI.Set(frm, "baseTextBox1", "冯保管");
+                UI.Set(frm, "tbx操作员姓名", "冯保管");
                 UI.Click(frm, "btnSearch");
                 Assert.Equal("陕A30001", plates());
 
-                UI.Set(frm, "baseTextBox1", "");
+                UI.Set(frm, "tbx操作员姓名", "");
                 ((DateTimePicker)UI.Find(frm, "dtpEndDate")).Value = DateTime.Today.AddDays(-1);
                 Assert.Equal(new[] { "没有找到符合查询条件的记录！" }, UI.Run(() => UI.Click(frm, "btnSearch")));
                 Assert.Equal("", plates());
